@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using FentaTor.Properties;
 using Newtonsoft.Json;
 using System.Security.Permissions;
 namespace FentaTor
