@@ -125,7 +125,7 @@ namespace FentaTor
                             do1KeepDelay.Value = buff[7] * 256 + buff[8];
                             // These two models fill only the first delay field, then move on
                             // without reading buff[9..14].
-                            if ((initForm.Model == "ZHC4931") || (initForm.Model == "ZHC2931"))
+                            if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 4;
                                 timeConter = 0;
@@ -218,7 +218,7 @@ namespace FentaTor
                             }
                             // These models report only two inputs, so the fields for inputs 3 and
                             // 4 are not read.
-                            if ((initForm.Model == "ZHC4931") || (initForm.Model == "ZHC2931"))
+                            if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 5;
                                 timeConter = 0;
@@ -317,7 +317,7 @@ namespace FentaTor
                             ai1Max.Value = (decimal)(buff[15] * 256 + buff[16]);
                             // These models have one analog channel, so the chain moves to step 6
                             // after channel 1.
-                            if ((initForm.Model == "ZHC4931") || (initForm.Model == "ZHC2931"))
+                            if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 6;
                                 timeConter = 0;
@@ -728,16 +728,15 @@ namespace FentaTor
                         // 获取联网HTTP配置
                         if ((buff.Length == 215) && (buff[1] == 0x03) && (buff[2] == 210))
                         {
-                            // Mode 0x0002 sets heartType and heartTime, not httpMode, and then
-                            // goes on to read the URL and key.
+                            // Modes 1 and 2 map to httpMode indices 0 and 1, then the URL and key
+                            // are read.
                             if ((buff[3] == 0) && (buff[4] == 1))
                             {
                                 httpMode.SelectedIndex = 0;
                             }
                             else if ((buff[3] == 0) && (buff[4] == 2))
                             {
-                                heartType.SelectedIndex = 1;
-                                heartTime.Value = 0;
+                                httpMode.SelectedIndex = 1;
                             }
                             else
                             {

@@ -48,10 +48,17 @@ namespace FentaTor
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
+            StartMonoReceivePoll();
         }
 
         private void MainFormX921_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The shared poll timer calls this form's theout: a later form must make its own.
+            if (getConfigTimer != null)
+            {
+                getConfigTimer.Enabled = false;
+                getConfigTimer = null;
+            }
             if (!initForm.Visible) //产品选择页面未显示时
             {
                 Application.Exit();

@@ -51,9 +51,9 @@ namespace FentaTor
                     // example, values 0, 1, 2, 3 give 0x01, 0x02, 0x04, 0x01.
                     if ((reflashFlag % 3) == 0)
                     {
-                        // Models ZHC4931 and ZHC2931 are asked for a different quantity than other
+                        // Models RENRIRIX4931 and RENRIRIX2931 are asked for a different quantity than other
                         // models (bytes 4-5 of the frame), 1 here against 4 in the else branch.
-                        if (initForm.Model == "ZHC4931" || initForm.Model == "ZHC2931")
+                        if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                         {
                             byte[] data_PRO = new byte[8] { DeviceAddr, 0x01, 0x00, 0x10, 0x00, 0x01, 0, 0 }; //前8个字节
                             ushort check16;
@@ -79,7 +79,7 @@ namespace FentaTor
                     }
                     else if ((reflashFlag % 3) == 1)
                     {
-                        if (initForm.Model == "ZHC4931" || initForm.Model == "ZHC2931")
+                        if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                         {
                             byte[] data_PRO = new byte[8] { DeviceAddr, 0x02, 0x00, 0x10, 0x00, 0x02, 0, 0 }; //前8个字节
                             ushort check16;
@@ -102,7 +102,7 @@ namespace FentaTor
                     }
                     else if ((reflashFlag % 3) == 2)
                     {
-                        if (initForm.Model == "ZHC4931" || initForm.Model == "ZHC2931")
+                        if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                         {
                             byte[] data_PRO = new byte[8] { DeviceAddr, 0x04, 0x00, 0x10, 0x00, 0x01, 0, 0 }; //前8个字节
                             ushort check16;
@@ -378,7 +378,7 @@ namespace FentaTor
                     string[] binChildArray1;
                     string fileName = Path.GetFileNameWithoutExtension(fileDia.FileName);
                     // A firmware file name (without extension) must be exactly "<model>@<4
-                    // characters>", for example "ZHC4931@1203", with the model equal to
+                    // characters>", for example "RENRIRIX4931@1203", with the model equal to
                     // initForm.Model. Otherwise both upgrade buttons are disabled again.
                     binChildArray1 = fileName.Split('@');
                     if (binChildArray1.Count() == 2)

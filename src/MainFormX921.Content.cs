@@ -18,7 +18,7 @@ namespace FentaTor
         {
             try
             {
-                if (initForm.Model == "ZHC4931"||initForm.Model == "ZHC2931")
+                if (initForm.Model == "RENRIRIX4931"||initForm.Model == "RENRIRIX2931")
                 {
                     // Two-input layout. Bytes 0-8 hold the header and report mode, then two
                     // 40-byte channel blocks run 9-48 and 49-88, and the CRC sits at 89-90, making
@@ -337,7 +337,7 @@ namespace FentaTor
         {
             try
             {
-                if (initForm.Model == "ZHC4931" || initForm.Model == "ZHC2931")
+                if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                 {
                     // Short frame with a single channel. Several byte positions here are named by
                     // the answer-flag constants, so the layout depends on the values of those

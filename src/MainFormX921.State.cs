@@ -100,6 +100,27 @@ namespace FentaTor
         };
 
         /// <summary>
+        /// Mono never raises SerialPort.DataReceived: there the form polls BytesToRead on the UI
+        /// thread and hands what came to port_DataReceived.
+        /// </summary>
+        private void StartMonoReceivePoll()
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return;
+            }
+            var monoReceiveTimer = new Timer(components) { Interval = 20 };
+            monoReceiveTimer.Tick += (sender, e) =>
+            {
+                if (Myport.IsOpen && Myport.BytesToRead > 0)
+                {
+                    port_DataReceived(Myport, null);
+                }
+            };
+            monoReceiveTimer.Start();
+        }
+
+        /// <summary>
         /// 字符串转为空格分隔的大写16进制文本，如 "AB" -> "41 42"
         /// </summary>
         public static string AsciiStringToHexString(string text)
