@@ -61,6 +61,7 @@ namespace FentaTor
             }
             if (!initForm.Visible) //产品选择页面未显示时
             {
+                FormClosing -= MainFormX921_FormClosing; //Application.Exit 会再次触发本事件
                 Application.Exit();
             }
         }

@@ -17,7 +17,7 @@ namespace FentaTor.Tests
     /// </summary>
     public sealed class Device : IDisposable
     {
-        private static int nextPort = 40;
+        private static int nextPort = Process.GetCurrentProcess().Id * 100;
         private readonly Process process;
         public readonly string Port;
         public readonly string InputsPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");

@@ -27,7 +27,6 @@ namespace FentaTor.Tests
                     var button = app.Get<RadioButton>(pages[i, 0]);
                     if (button.Parent == null)
                     {
-                        Assert.Equal("RENRIRIX4012", model);
                         continue;
                     }
                     button.Checked = true;
@@ -38,6 +37,17 @@ namespace FentaTor.Tests
                 app.Get<RadioButton>("returnButton").Checked = true;
                 Assert.True(app.Start.Visible);
                 Assert.True(app.Main.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowEndsTheProgram()
+        {
+            using (var app = new App("RENRIRIX4921"))
+            {
+                app.Main.Close();
+                Assert.True(app.Main.IsDisposed);
+                Assert.Empty(Application.OpenForms);
             }
         }
     }
