@@ -955,6 +955,23 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数1格式错误!");
                                 return;
                             }
+                            // The condition goes before the input: setting it rebinds the input list.
+                            // Condition codes 1 to 4 map to indices 0 to 3, and 0xFF maps to the
+                            // fifth entry, index 4.
+                            if ((buff[12] >= 1) && (buff[12] <= 4))
+                            {
+                                logicCdt1.SelectedIndex = buff[12] - 1;
+                            }
+                            else if ((buff[12] == 0xff))
+                            {
+                                logicCdt1.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数1格式错误!");
+                                return;
+                            }
                             // Input type 0x02 accepts addresses 0x10 to 0x13 only. Type 0x03 also
                             // accepts 0x50 to 0x53. Both ranges map to indices 0 to 3, so for
                             // example 0x52 shows as index 2.
@@ -1027,22 +1044,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数1格式错误!");
                                 return;
                             }
-                            // Condition codes 1 to 4 map to indices 0 to 3, and 0xFF maps to the
-                            // fifth entry, index 4.
-                            if ((buff[12] >= 1) && (buff[12] <= 4))
-                            {
-                                logicCdt1.SelectedIndex = buff[12] - 1;
-                            }
-                            else if ((buff[12] == 0xff))
-                            {
-                                logicCdt1.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数1格式错误!");
-                                return;
-                            }
                             logicNumber1.Value = buff[13] * 256 + buff[14];
                             if ((buff[15] == 0) && (buff[16] == 0))
                             {
@@ -1062,6 +1063,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数2格式错误!");
+                                return;
+                            }
+                            if ((buff[24] >= 1) && (buff[24] <= 4))
+                            {
+                                logicCdt2.SelectedIndex = buff[24] - 1;
+                            }
+                            else if ((buff[24] == 0xff))
+                            {
+                                logicCdt2.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数2格式错误!");
                                 return;
                             }
                             if (buff[17] == 0x02)
@@ -1130,20 +1145,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数2格式错误!");
                                 return;
                             }
-                            if ((buff[24] >= 1) && (buff[24] <= 4))
-                            {
-                                logicCdt2.SelectedIndex = buff[24] - 1;
-                            }
-                            else if ((buff[24] == 0xff))
-                            {
-                                logicCdt2.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数2格式错误!");
-                                return;
-                            }
                             logicNumber2.Value = (decimal)(buff[25] * 256 + buff[26]);
                             if ((buff[27] == 0) && (buff[28] == 0))
                             {
@@ -1163,6 +1164,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数3格式错误!");
+                                return;
+                            }
+                            if ((buff[36] >= 1) && (buff[36] <= 4))
+                            {
+                                logicCdt3.SelectedIndex = buff[36] - 1;
+                            }
+                            else if ((buff[36] == 0xff))
+                            {
+                                logicCdt3.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数3格式错误!");
                                 return;
                             }
                             if (buff[29] == 0x02)
@@ -1231,20 +1246,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数3格式错误!");
                                 return;
                             }
-                            if ((buff[36] >= 1) && (buff[36] <= 4))
-                            {
-                                logicCdt3.SelectedIndex = buff[36] - 1;
-                            }
-                            else if ((buff[36] == 0xff))
-                            {
-                                logicCdt3.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数3格式错误!");
-                                return;
-                            }
                             logicNumber3.Value = (decimal)(buff[37] * 256 + buff[38]);
                             if ((buff[39] == 0) && (buff[40] == 0))
                             {
@@ -1264,6 +1265,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数4格式错误!");
+                                return;
+                            }
+                            if ((buff[48] >= 1) && (buff[48] <= 4))
+                            {
+                                logicCdt4.SelectedIndex = buff[48] - 1;
+                            }
+                            else if ((buff[48] == 0xff))
+                            {
+                                logicCdt4.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数4格式错误!");
                                 return;
                             }
                             if (buff[41] == 0x02)
@@ -1332,20 +1347,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数4格式错误!");
                                 return;
                             }
-                            if ((buff[48] >= 1) && (buff[48] <= 4))
-                            {
-                                logicCdt4.SelectedIndex = buff[48] - 1;
-                            }
-                            else if ((buff[48] == 0xff))
-                            {
-                                logicCdt4.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数4格式错误!");
-                                return;
-                            }
                             logicNumber4.Value = (decimal)(buff[49] * 256 + buff[50]);
                             if ((buff[51] == 0) && (buff[52] == 0))
                             {
@@ -1365,6 +1366,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数5格式错误!");
+                                return;
+                            }
+                            if ((buff[60] >= 1) && (buff[60] <= 4))
+                            {
+                                logicCdt5.SelectedIndex = buff[60] - 1;
+                            }
+                            else if ((buff[60] == 0xff))
+                            {
+                                logicCdt5.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数5格式错误!");
                                 return;
                             }
                             if (buff[53] == 0x02)
@@ -1432,20 +1447,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数5格式错误!");
                                 return;
                             }
-                            if ((buff[60] >= 1) && (buff[60] <= 4))
-                            {
-                                logicCdt5.SelectedIndex = buff[60] - 1;
-                            }
-                            else if ((buff[60] == 0xff))
-                            {
-                                logicCdt5.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数5格式错误!");
-                                return;
-                            }
                             logicNumber5.Value = (decimal)(buff[61] * 256 + buff[62]);
                             if ((buff[63] == 0) && (buff[64] == 0))
                             {
@@ -1465,6 +1466,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数6格式错误!");
+                                return;
+                            }
+                            if ((buff[72] >= 1) && (buff[72] <= 4))
+                            {
+                                logicCdt6.SelectedIndex = buff[72] - 1;
+                            }
+                            else if ((buff[72] == 0xff))
+                            {
+                                logicCdt6.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数6格式错误!");
                                 return;
                             }
                             if (buff[65] == 0x02)
@@ -1533,20 +1548,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数6格式错误!");
                                 return;
                             }
-                            if ((buff[72] >= 1) && (buff[72] <= 4))
-                            {
-                                logicCdt6.SelectedIndex = buff[72] - 1;
-                            }
-                            else if ((buff[72] == 0xff))
-                            {
-                                logicCdt6.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数6格式错误!");
-                                return;
-                            }
                             logicNumber6.Value = (decimal)(buff[73] * 256 + buff[74]);
                             if ((buff[75] == 0) && (buff[76] == 0))
                             {
@@ -1566,6 +1567,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数7格式错误!");
+                                return;
+                            }
+                            if ((buff[84] >= 1) && (buff[84] <= 4))
+                            {
+                                logicCdt7.SelectedIndex = buff[84] - 1;
+                            }
+                            else if ((buff[84] == 0xff))
+                            {
+                                logicCdt7.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数7格式错误!");
                                 return;
                             }
                             if (buff[77] == 0x02)
@@ -1634,20 +1649,6 @@ namespace FentaTor
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出动作参数7格式错误!");
                                 return;
                             }
-                            if ((buff[84] >= 1) && (buff[84] <= 4))
-                            {
-                                logicCdt7.SelectedIndex = buff[84] - 1;
-                            }
-                            else if ((buff[84] == 0xff))
-                            {
-                                logicCdt7.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数7格式错误!");
-                                return;
-                            }
                             logicNumber7.Value = (decimal)(buff[85] * 256 + buff[86]);
                             if ((buff[87] == 0) && (buff[88] == 0))
                             {
@@ -1667,6 +1668,20 @@ namespace FentaTor
                             {
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n使能参数8格式错误!");
+                                return;
+                            }
+                            if ((buff[96] >= 1) && (buff[96] <= 4))
+                            {
+                                logicCdt8.SelectedIndex = buff[96] - 1;
+                            }
+                            else if ((buff[96] == 0xff))
+                            {
+                                logicCdt8.SelectedIndex = 4;
+                            }
+                            else
+                            {
+                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
+                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数8格式错误!");
                                 return;
                             }
                             if (buff[89] == 0x02)
@@ -1737,20 +1752,6 @@ namespace FentaTor
                                 return;
                             }
                             
-                            if ((buff[96] >= 1) && (buff[96] <= 4))
-                            {
-                                logicCdt8.SelectedIndex = buff[96] - 1;
-                            }
-                            else if ((buff[96] == 0xff))
-                            {
-                                logicCdt8.SelectedIndex = 4;
-                            }
-                            else
-                            {
-                                richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
-                                richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n输出条件参数8格式错误!");
-                                return;
-                            }
                             logicNumber8.Value = (decimal)(buff[97] * 256 + buff[98]);
                             // This step is not part of the read-all chain, so it ends at 0 instead
                             // of moving on.
@@ -2275,7 +2276,7 @@ namespace FentaTor
                                                 // and the second value is then left as it was.
                                                 if (((buff[3] * 256) + buff[4]) <= 100)
                                                 {
-                                                    numericUpDown1.Text = ((buff[3] * 256) + buff[4]).ToString();
+                                                    numericUpDown1.Value = (buff[3] * 256) + buff[4];
                                                 }
                                                 else
                                                 {
@@ -2284,7 +2285,7 @@ namespace FentaTor
 
                                                     return;
                                                 }
-                                                numericUpDown2.Text = ((buff[5] * 256) + buff[6]).ToString();
+                                                numericUpDown2.Value = (buff[5] * 256) + buff[6];
                                             }
                                         }
                                         break;

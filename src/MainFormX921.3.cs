@@ -59,6 +59,14 @@ namespace FentaTor
                 getConfigTimer.Enabled = false;
                 getConfigTimer = null;
             }
+            if (autoFlashTimer != null)
+            {
+                autoFlashTimer.Enabled = false;
+            }
+            if (getTCPLogTimer != null)
+            {
+                getTCPLogTimer.Enabled = false;
+            }
             if (!initForm.Visible) //产品选择页面未显示时
             {
                 FormClosing -= MainFormX921_FormClosing; //Application.Exit 会再次触发本事件

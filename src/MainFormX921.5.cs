@@ -143,6 +143,11 @@ namespace FentaTor
         {
             webBrowser1.Document.Focus();
         }
+
+        private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            webBrowser1.Document.MouseMove += webBrowserMousemove;
+        }
         #endregion
         #region test定时器
         private void button11_Click_1(object sender, EventArgs e)
@@ -165,7 +170,7 @@ namespace FentaTor
                     {
                         this.Longitude.Text = ((JObject)jlog)["x"].ToString();
                         this.latitude.Text = ((JObject)jlog)["y"].ToString();
-                        webBrowser1.Document.InvokeScript("setLocation", new object[] { Convert.ToDouble(this.Longitude.Text.ToString()), Convert.ToDouble(this.latitude.Text.ToString()) });
+                        webBrowser1.Document?.InvokeScript("setLocation", new object[] { Convert.ToDouble(this.Longitude.Text.ToString()), Convert.ToDouble(this.latitude.Text.ToString()) });
                         break;
                     }
                 }
@@ -254,6 +259,7 @@ namespace FentaTor
                 updataCombobox.SelectedIndex = 0;
                 groupMode.SelectedIndex = 0;
                 radioButton1.Checked = true;
+                webBrowser1.Navigate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "map.html"));
             }
             catch (Exception ex)
             {
@@ -448,10 +454,10 @@ namespace FentaTor
             
             try
             {
-                // The version is taken again from the path text: the last '\\' segment, up to its
+                // The version is taken again from the path text: the last path segment, up to its
                 // first '.', then the part after '@'. A name with an extra '.' before '@', or with
                 // no '@', throws IndexOutOfRange, which is caught below.
-                string[] parArray1 = this.binFile.Text.Split('\\');
+                string[] parArray1 = this.binFile.Text.Split(Path.DirectorySeparatorChar);
                 string[] parArray2 = parArray1[(parArray1.Count() - 1)].Split('.');
                 string[] parArray3 = parArray2[0].Split('@');
                 binVersion = parArray3[1];
@@ -488,7 +494,7 @@ namespace FentaTor
         {
             try
             {
-                string[] parArray1 = this.binFile.Text.Split('\\');
+                string[] parArray1 = this.binFile.Text.Split(Path.DirectorySeparatorChar);
                 string[] parArray2 = parArray1[(parArray1.Count() - 1)].Split('.');
                 string[] parArray3 = parArray2[0].Split('@');
                 binVersion = parArray3[1];

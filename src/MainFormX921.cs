@@ -635,7 +635,9 @@ namespace FentaTor
                 // and a tick that finds the flag already set does nothing.
                 if (Interlocked.Exchange(ref inTimer, 1) == 0)
                 {
-                    if (timeConter == 0)
+                    // The count goes up before the send: a reply parsed while the send is still
+                    // logging resets it to 0, and that reset must stand for the next tick.
+                    if (timeConter++ == 0)
                     {
                         Byte[] SendBuf = new Byte[8];
                         UInt16 crc;
@@ -653,13 +655,10 @@ namespace FentaTor
                         switch (AnswerFlag)
                         {
                             // AnswerFlag 0 means every block has been answered, so the timer stops
-                            // and the button is enabled again. timeConter is set to 0 here but the
-                            // increment below still runs, so it is 1 on leaving; this does no harm
-                            // because the timer is already off.
+                            // and the button is enabled again.
                             case 0:
                                 getConfigTimer.Enabled = false;
                                 getConfigButton.Enabled = true;
-                                timeConter = 0;
                                 richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                 richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n获取配置成功!");
                                 break;
@@ -813,7 +812,6 @@ namespace FentaTor
                     // sent when the counter is 0, so a block gets one try unless a reply handler
                     // resets the counter. When the count runs out, the poll is abandoned and a
                     // wiring warning is logged.
-                    timeConter += 1;
                     if (timeConter >= 100)
                     {
                         getConfigTimer.Enabled = false;

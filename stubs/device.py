@@ -7,14 +7,15 @@ Factory table: {"0xADDR": [item, ...]} gives consecutive holding registers from 
 a word (int or "0xHHHH") or ["text", n]: ASCII packed two bytes a word, zero padded to n words.
 Inputs file (JSON, re-read on every request): "di" bits and "ai" words at 0x0010 (0x02/0x04),
 "ccid" text (0x1110, 10 words), "csq" text (0x111A, 20), "gps" text (0x112F, 50), "tcplog" word
-(0x1180, status * 256 + AT step). Coils 0x0010-0x0013 are the outputs.
+(0x1180, status * 256 + AT step), "cpuid" text (0x1080, 8). Coils 0x0010-0x0013 are the outputs.
 """
 import argparse, base64, json, os, select, signal, sys, tempfile, time, tty
 
 INPUTS = {"di": [1, 0, 1, 0], "ai": [4000, 8000, 12000, 20000], "ccid": "89860012345678901234",
           "csq": '"LTE",-65,-90,-10', "tcplog": 0x040B,
-          "gps": "+QGPSLOC: 081523.0,31.230416,121.473701,1.2,45.0,2,0.00,0.0,0.0,141219,05"}
-TEXTS = {0x1110: ("ccid", 10), 0x111A: ("csq", 20), 0x112F: ("gps", 50)}
+          "gps": "+QGPSLOC: 081523.0,31.230416,121.473701,1.2,45.0,2,0.00,0.0,0.0,141219,05",
+          "cpuid": "CPU0123456789ABC"}
+TEXTS = {0x1110: ("ccid", 10), 0x111A: ("csq", 20), 0x112F: ("gps", 50), 0x1080: ("cpuid", 8)}
 ADDR, CMD, VERSION, TCPLOG = 0x0510, 0x1024, 0x1022, 0x1180
 
 

@@ -9,7 +9,7 @@ dotnet build -v q -nologo
 python3 stubs/device.py --link /dev/ttyUSB9 --model "${1:-RENRIRIX4921}" > /dev/null &
 device=$!
 until [ -e /dev/ttyUSB9 ]; do sleep 0.1; done
-coproc cloud { python3 stubs/cloud.py; }
+coproc cloud { exec python3 stubs/cloud.py; }
 read -r _ port <&"${cloud[0]}"
 trap 'kill $device $cloud_PID' EXIT
 http_proxy=http://127.0.0.1:$port LD_PRELOAD=/tmp/ptyioctl.so mono bin/Debug/net48/FentaTor.exe
