@@ -23,7 +23,6 @@ namespace FentaTor.Tests
         private static void ReadId(App app)
         {
             app.LogsAfter(() => app.Click("getID"), "[HEX:]01 03 28");
-            app.Pump(100);
         }
 
         [Fact]
@@ -121,7 +120,7 @@ namespace FentaTor.Tests
                 }
                 ((Button[])form.GetType().GetField("buttons", Hidden).GetValue(form))[0].PerformClick();
                 return true;
-            }, () => app.LogsAfter(() => app.Click(button), "恭喜你!升级成功!", 10000));
+            }, () => app.LogsAfter(() => app.Click(button), "恭喜你!升级成功!"));
             Assert.Equal(1000, app.Get<ProgressBar>("progressBar").Value);
             Assert.True(app.Until(() => File.Exists(device.ImagePath) && File.ReadAllBytes(device.ImagePath).SequenceEqual(File.ReadAllBytes(file))));
             ReadId(app);
@@ -131,6 +130,7 @@ namespace FentaTor.Tests
         [Fact]
         public void FirmwareUpgradeSendsTheFileInBlocks()
         {
+            // A dot in a folder name must not spoil the version taken from the path.
             string dir = Path.Combine(Path.GetTempPath(), "fw.d" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
