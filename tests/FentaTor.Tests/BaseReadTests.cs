@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -158,37 +157,24 @@ namespace FentaTor.Tests
         [Fact]
         public void ReadWarnsWithoutDeviceAndStopsOnAWordOutOfItsList()
         {
-            string table = Path.GetTempFileName(), port = "/dev/ttyUSB" + (Process.GetCurrentProcess().Id * 100 + 99);
+            string table = Path.GetTempFileName();
             File.WriteAllText(table, File.ReadAllText(Path.Combine(Device.Root, "stubs", "factory_table.json")).Replace("\"0x0010\": [0,", "\"0x0010\": [\"0x1234\","));
-            var device = Process.Start(new ProcessStartInfo("python3", string.Format("{0} --link {1} --table {2}",
-                Path.Combine(Device.Root, "stubs", "device.py"), port, table)) { UseShellExecute = false, RedirectStandardOutput = true });
-            try
+            using (var badWord = new Device("RENRIRIX4921", 1, table))
+            using (var silent = new Device("RENRIRIX4921", 2))
+            using (var app = new App("RENRIRIX4921"))
             {
-                Assert.Equal("ready", device.StandardOutput.ReadLine());
-                using (var silent = new Device("RENRIRIX4921", 2))
-                using (var app = new App("RENRIRIX4921"))
-                {
-                    app.OpenPort(silent);
-                    Read(app, "获取配置异常!请检查接线");
-                    app.LogsAfter(() => app.Click("openUsartButton"), "串口关闭成功");
-                    app.Click("refreshUsart");
-                    app.Get<ComboBox>("PortChoose").SelectedItem = port;
-                    app.LogsAfter(() => app.Click("openUsartButton"), "串口打开成功");
-                    Read(app, "上报参数格式错误!");
-                    app.Pump(300);
-                    Assert.DoesNotContain("获取配置成功", app.Log);
-                    Assert.DoesNotContain("01 03 01 10", app.Log);
-                    Assert.Equal("", app.Text("DI1HighCmd"));
-                    Assert.Empty(app.Boxes);
-                }
+                app.OpenPort(silent);
+                Read(app, "获取配置异常!请检查接线");
+                app.LogsAfter(() => app.Click("openUsartButton"), "串口关闭成功");
+                app.OpenPort(badWord);
+                Read(app, "上报参数格式错误!");
+                app.Pump(300);
+                Assert.DoesNotContain("获取配置成功", app.Log);
+                Assert.DoesNotContain("01 03 01 10", app.Log);
+                Assert.Equal("", app.Text("DI1HighCmd"));
+                Assert.Empty(app.Boxes);
             }
-            finally
-            {
-                device.Kill();
-                device.WaitForExit();
-                File.Delete(port);
-                File.Delete(table);
-            }
+            File.Delete(table);
         }
     }
 }

@@ -14,10 +14,7 @@ namespace FentaTor.Tests
 
         private static App TestPage(Device device)
         {
-            var app = new App(Model);
-            app.OpenPort(device);
-            app.Get<RadioButton>("setTsetButton").Checked = true;
-            return app;
+            return App.OnPage(Model, device, "setTsetButton");
         }
 
         private static void ReadId(App app)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,12 +24,12 @@ namespace FentaTor.Tests
         public readonly string InputsPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
         public readonly string ImagePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
 
-        public Device(string model, int address = 1)
+        public Device(string model, int address = 1, string table = null)
         {
             Port = "/dev/ttyUSB" + Interlocked.Increment(ref nextPort);
             process = Process.Start(new ProcessStartInfo("python3",
                 string.Format("{0} --link {1} --model {2} --address {3} --inputs {4} --image {5}",
-                    Path.Combine(Root, "stubs", "device.py"), Port, model, address, InputsPath, ImagePath))
+                    Path.Combine(Root, "stubs", "device.py"), Port, model, address, InputsPath, ImagePath) + (table == null ? "" : " --table " + table))
             { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.Equal("ready", process.StandardOutput.ReadLine());
         }
@@ -85,6 +86,32 @@ namespace FentaTor.Tests
             ((Button)Start.Controls[0].Controls[model]).PerformClick();
             Main = Application.OpenForms.OfType<MainFormX921>().Single();
             Pump(100);
+        }
+
+        /// <summary>
+        /// The main window of the model on one page, with the port open when a device is given.
+        /// </summary>
+        public static App OnPage(string model, Device device, string pageButton)
+        {
+            var app = new App(model);
+            if (device != null)
+            {
+                app.OpenPort(device);
+            }
+            app.Get<RadioButton>(pageButton).Checked = true;
+            return app;
+        }
+
+        private static readonly ILookup<int, string> Pictures = typeof(MainFormX921).Assembly.GetType("FentaTor.picture")
+            .GetProperties(BindingFlags.Static | BindingFlags.NonPublic).Where(p => p.PropertyType == typeof(Bitmap))
+            .ToLookup(p => ((Bitmap)p.GetValue(null)).GetPixel(0, 0).ToArgb(), p => p.Name);
+
+        /// <summary>
+        /// The name of the placeholder picture the image shows (each has its own flat colour).
+        /// </summary>
+        public static string Picture(Image image)
+        {
+            return image == null ? null : string.Join("|", Pictures[((Bitmap)image).GetPixel(0, 0).ToArgb()]);
         }
 
         public T Get<T>(string name)

@@ -10,13 +10,7 @@ namespace FentaTor.Tests
     {
         private static App Open(string model, Device device)
         {
-            var app = new App(model);
-            if (device != null)
-            {
-                app.OpenPort(device);
-            }
-            app.Get<RadioButton>("setLogicButton").Checked = true;
-            return app;
+            return App.OnPage(model, device, "setLogicButton");
         }
 
         private static string Items(App app, string name)

@@ -8,34 +8,19 @@ namespace FentaTor.Tests
 {
     public class SeeTests
     {
-        private static readonly ILookup<int, string> Pictures = typeof(MainFormX921).Assembly.GetType("FentaTor.picture")
-            .GetProperties(BindingFlags.Static | BindingFlags.NonPublic).Where(p => p.PropertyType == typeof(Bitmap))
-            .ToLookup(p => ((Bitmap)p.GetValue(null)).GetPixel(0, 0).ToArgb(), p => p.Name);
-
-        /// <summary>
-        /// The name of the placeholder picture the image shows (each has its own flat colour).
-        /// </summary>
-        private static string Pic(Image image)
-        {
-            return string.Join("|", Pictures[((Bitmap)image).GetPixel(0, 0).ToArgb()]);
-        }
-
         private static string Digits(App app, int channel)
         {
-            return string.Concat(new[] { "One", "Two", "Three", "Four", "Five" }.Select(d => Pic(app.Get<PictureBox>("ai" + channel + d).Image).TrimStart('_')));
+            return string.Concat(new[] { "One", "Two", "Three", "Four", "Five" }.Select(d => App.Picture(app.Get<PictureBox>("ai" + channel + d).Image).TrimStart('_')));
         }
 
         private static string DiPictures(App app)
         {
-            return string.Join(",", Enumerable.Range(1, 4).Select(i => Pic(app.Get<PictureBox>("di" + i + "Button").Image)));
+            return string.Join(",", Enumerable.Range(1, 4).Select(i => App.Picture(app.Get<PictureBox>("di" + i + "Button").Image)));
         }
 
         private static App Open(string model, Device device)
         {
-            var app = new App(model);
-            app.OpenPort(device);
-            app.Get<RadioButton>("setSeeButton").Checked = true;
-            return app;
+            return App.OnPage(model, device, "setSeeButton");
         }
 
         [Fact]
@@ -50,7 +35,7 @@ namespace FentaTor.Tests
                     {
                         app.LogsAfter(() => app.Click("do" + i + "Button"), "01 05 00 1" + (i - 1) + (on ? " FF 00" : " 00 00"));
                         Assert.True(app.Until(() => app.Get<bool>("DO" + i + "State") == on), "DO" + i);
-                        Assert.Equal(on ? "DOON" : "DOOFF", Pic(app.Get<PictureBox>("do" + i + "Button").Image));
+                        Assert.Equal(on ? "DOON" : "DOOFF", App.Picture(app.Get<PictureBox>("do" + i + "Button").Image));
                     }
                 }
                 Assert.Empty(app.Boxes);
@@ -106,13 +91,13 @@ namespace FentaTor.Tests
                 device.Inputs("{\"di\": [0, 1, 1, 0], \"ai\": [11111, 22222, 33333, 44444]}");
                 int start = app.Log.Length;
                 app.Click("autoReflash");
-                Assert.Equal("FLASHON", Pic(app.Get<PictureBox>("autoReflash").BackgroundImage));
+                Assert.Equal("FLASHON", App.Picture(app.Get<PictureBox>("autoReflash").BackgroundImage));
                 Assert.True(app.Until(() => Polls.All(app.Log.Substring(start).Contains) && Digits(app, 4) == "44444", 4500), app.Log.Substring(start));
                 Assert.Equal("DIOFF,DION,DION,DIOFF", DiPictures(app));
                 Assert.Contains("01 01 01 00", app.Log.Substring(start));
 
                 app.Click("autoReflash");
-                Assert.Equal("FLASHOFF", Pic(app.Get<PictureBox>("autoReflash").BackgroundImage));
+                Assert.Equal("FLASHOFF", App.Picture(app.Get<PictureBox>("autoReflash").BackgroundImage));
                 app.Pump(300);
                 start = app.Log.Length;
                 app.Pump(1500);

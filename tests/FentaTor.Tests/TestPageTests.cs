@@ -12,18 +12,12 @@ namespace FentaTor.Tests
 
         private static App Open(Device device)
         {
-            var app = new App(Model);
-            app.OpenPort(device);
-            app.Get<RadioButton>("setTsetButton").Checked = true;
-            return app;
+            return App.OnPage(Model, device, "setTsetButton");
         }
 
         private static bool Shows(App app, string box, string picture)
         {
-            var image = (Bitmap)app.Get<PictureBox>(box).Image;
-            var expected = (Bitmap)typeof(MainFormX921).Assembly.GetType("FentaTor.picture")
-                .GetProperty(picture, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            return image != null && image.GetPixel(1, 1) == expected.GetPixel(1, 1);
+            return App.Picture(app.Get<PictureBox>(box).Image) == picture;
         }
 
         private static void Set(App app, string name, string text)
