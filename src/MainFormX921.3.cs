@@ -435,6 +435,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
+                Interlocked.Exchange(ref inSaveCfgTimer, 0);
                 MessageBox.Show(error.Message.ToString());
             }
         }

@@ -126,13 +126,13 @@ namespace FentaTor
                     // Incrementing after the send moves the next tick to the next request in the
                     // cycle. Being an int counter, it only wraps after billions of ticks.
                     reflashFlag++;
-                    // The guard is released only on the normal path; if anything above throws, the
-                    // catch leaves inautoFlashTimer at 1 and every later tick is skipped.
+                    // The guard is released here, or in the catch if anything above throws.
                     Interlocked.Exchange(ref inautoFlashTimer, 0);
                 }
             }
             catch (Exception ex)
             {
+                Interlocked.Exchange(ref inautoFlashTimer, 0);
                 // Because this runs on a timer thread, the message box is shown from that thread
                 // rather than the UI thread.
                 MessageBox.Show(ex.Message.ToString());
@@ -395,8 +395,8 @@ namespace FentaTor
                             updateFromLocalButton.Enabled = true;
                             updateFromRemoteButton.Enabled = true;
                             // Once the name is accepted, the file is also checked for content that
-                            // cannot be sent remotely. A failed check only shows a warning; the
-                            // remote button stays enabled.
+                            // cannot be sent remotely. A failed check shows a warning and disables
+                            // the remote button.
                             CheckStrMsg();
                             return;
                         }
@@ -419,7 +419,7 @@ namespace FentaTor
             try
             {
                 // 将指定的文件初始化到FileStream对象中
-                FileStream fs = new FileStream(binFile.Text, FileMode.Open);
+                FileStream fs = new FileStream(binFile.Text, FileMode.Open, FileAccess.Read);
                 // 以二进制读方式打开字节流
                 BinaryReader reader = new BinaryReader(fs);
                 binBuffer = new byte[fs.Length];
@@ -435,6 +435,7 @@ namespace FentaTor
                 bool check1 = tmpStr.Contains("RDY");
                 if (check1)
                 {
+                    updateFromRemoteButton.Enabled = false;
                     MessageBox.Show("BIN文件内容不合法.网络传输存在误码.只支持本地升级.\r\n " +
                         "RDY位置:" + tmpStr.IndexOf("RDY") + ",总长度:" + binBuffer.Length);
                 }
@@ -476,7 +477,7 @@ namespace FentaTor
                     UsartSendCommand(data_PRO);
 
                     // 将指定的文件初始化到FileStream对象中
-                    FileStream fs = new FileStream(binFile.Text, FileMode.Open);
+                    FileStream fs = new FileStream(binFile.Text, FileMode.Open, FileAccess.Read);
                     // 以二进制读方式打开字节流
                     BinaryReader reader = new BinaryReader(fs);
                     binBuffer = new byte[fs.Length];
@@ -512,7 +513,7 @@ namespace FentaTor
                     UsartSendCommand(data_PRO);
 
                     // 将指定的文件初始化到FileStream对象中
-                    FileStream fs = new FileStream(binFile.Text, FileMode.Open);
+                    FileStream fs = new FileStream(binFile.Text, FileMode.Open, FileAccess.Read);
                     // 以二进制读方式打开字节流
                     BinaryReader reader = new BinaryReader(fs);
                     binBuffer = new byte[fs.Length];

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Text;
@@ -151,7 +152,7 @@ namespace FentaTor
         {
             try
             {
-                if (UserContent.Text == "FentaTor" && PasswordContent.Text == "<ADMIN_PASSWORD>"){
+                if (UserContent.Text == ConfigurationManager.AppSettings["AdminUser"] && PasswordContent.Text == ConfigurationManager.AppSettings["AdminPassword"]){
                     getIDFormCloud.Visible = true;
                     getIDFormCloud.Focus();
                     richTextBox1.Invoke(new showData(changeRtbColor), new object[] { defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff") });
@@ -236,7 +237,7 @@ namespace FentaTor
             try
             {
                 //获取token
-                string result = Sender.Post("http://erp.example/index.php/erp/login/loginAjax?", "username=admin&password=<ERP_PASSWORD>");
+                string result = Sender.Post("http://erp.example/index.php/erp/login/loginAjax?", "username=" + ConfigurationManager.AppSettings["ErpUser"] + "&password=" + ConfigurationManager.AppSettings["ErpPassword"]);
 
                 result = Sender.Post("http://erp.example/index.php/erp/DeviceManage/registerDeviceId?", "deviceId=" + SuperCPUID.Text + "&model=" + initForm.Model + "&version=" + VERContent.Text);
                 
@@ -532,6 +533,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
+                Interlocked.Exchange(ref ingetTCPLogTimer, 0);
                 MessageBox.Show(err.Message.ToString());
             }
         }
@@ -681,7 +683,7 @@ namespace FentaTor
         #region 保存密码
         private void savePassword_Click(object sender, EventArgs e)
         {
-            if (SNContent.Text.Length >= DataViewFlag)
+            if (Encoding.Default.GetByteCount(SNContent.Text) >= DataViewFlag)
             {
                 MessageBox.Show("密码长度需小于20位");
                 return;
@@ -805,6 +807,7 @@ namespace FentaTor
             if (SrcValue.Text == "")
             {
                 SrcValue.Text = "mA";
+                SrcValue.SelectAll();
             }
         }
         #endregion

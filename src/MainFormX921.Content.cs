@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -791,10 +792,14 @@ namespace FentaTor
                 // Encoding.Default is the system ANSI code page, so the byte count of a topic
                 // depends on the machine's locale. Each topic has a 60-byte slot, at 7, 67, 127
                 // and 187. No length or terminator is written. Unused slot bytes stay zero.
+                if (new[] { SubTopic1.Text, SubTopic2.Text, PubTopic1.Text, PubTopic2.Text }.Any(t => System.Text.Encoding.Default.GetByteCount(t) > 60))
+                {
+                    MessageBox.Show("主题长度不能超过60字节!");
+                    return;
+                }
                 byte[] StrCompart1 = System.Text.Encoding.Default.GetBytes(SubTopic1.Text);
-                // The copy uses the full encoded length. A topic must fit in 60 bytes to stay
-                // inside its own slot. If the last topic runs past byte 246, BlockCopy throws, and
-                // nothing is sent.
+                // The copy uses the full encoded length, which the check above keeps inside the
+                // topic's own slot.
                 Buffer.BlockCopy(StrCompart1, 0, MqttBuffer, 7, StrCompart1.Length);
                 byte[] StrCompart2 = System.Text.Encoding.Default.GetBytes(SubTopic2.Text);
                 Buffer.BlockCopy(StrCompart2, 0, MqttBuffer, 67, StrCompart2.Length);
@@ -840,8 +845,12 @@ namespace FentaTor
                 MqttBuffer[GetHeartConfigAnswer] = 0xff;
                 // The strings are ANSI-encoded and copied without a length or terminator. The
                 // client ID slot ends at 70, and user name and password each take 60 bytes, at 71
-                // and 131. Each value must fit its slot, or it overwrites the next field. If the
-                // password runs past 190, BlockCopy throws and nothing is sent.
+                // and 131. A value that does not fit its slot is refused, and nothing is sent.
+                if (new[] { ClientID.Text, UserName.Text, PassWord.Text }.Any(t => System.Text.Encoding.Default.GetByteCount(t) > 60))
+                {
+                    MessageBox.Show("ClientID、用户名和密码长度不能超过60字节!");
+                    return;
+                }
                 byte[] StrCompart1 = System.Text.Encoding.Default.GetBytes(ClientID.Text);
                 Buffer.BlockCopy(StrCompart1, 0, MqttBuffer, GetHttpConfigAnswer, StrCompart1.Length);
                 byte[] StrCompart2 = System.Text.Encoding.Default.GetBytes(UserName.Text);

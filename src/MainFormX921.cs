@@ -231,8 +231,9 @@ namespace FentaTor
             richTextBox1.Select(richTextBox1.Text.Length, 0);//**光标定位到文本最后
             richTextBox1.SelectionColor = color;
             richTextBox1.AppendText(text);
-            // Focus makes the box scroll so the text just appended can be seen.
-            richTextBox1.Focus();//滚动到控件光标处
+            // The box scrolls so the text just appended can be seen, and the focus stays where
+            // the user is typing.
+            richTextBox1.ScrollToCaret();//滚动到控件光标处
         }
        
 
@@ -365,9 +366,14 @@ namespace FentaTor
                 }
                // The port is closed before the form, so that no DataReceived callback tries to
                // Invoke on controls that are being disposed.
+               // Close waits for a running receive handler, which may itself wait on this thread
+               // in Invoke, so the port is closed on another thread while this one goes on
+               // handling messages.
                if(Myport.IsOpen)
                {
-                   Myport.Close();
+                   System.Threading.Tasks.Task closing = System.Threading.Tasks.Task.Run(() => Myport.Close());
+                   while (!closing.IsCompleted) Application.DoEvents();
+                   closing.GetAwaiter().GetResult();
                }
                 initForm.Show();
                 this.Close();
@@ -396,27 +402,29 @@ namespace FentaTor
                 int n = 0;
                 int readLen = 0;
                 int totalBufLen = 0;
-                while (Myport.BytesToRead > 0)
+                // The port may be closed on another thread during a sleep below; what was read
+                // before that is still handled.
+                while (Myport.IsOpen && Myport.BytesToRead > 0)
                 {
                     n = Myport.BytesToRead;
                     Myport.Read(_cmdBuf, readLen, n);
                     readLen += n;
                     totalBufLen += n;
-                    // The baud rate is read from the combo box text on every pass. This handler
-                    // runs on a serial-port worker thread and not on the UI thread.
-                    if (Convert.ToInt32(baudrate.Text) <= 2400)
+                    // This handler runs on a serial-port worker thread, so the baud rate is the
+                    // port's own rather than the combo box's.
+                    if (Myport.BaudRate <= 2400)
                     {
                         Thread.Sleep(200);
                     }
-                    else if (Convert.ToInt32(baudrate.Text) <= 40000)
+                    else if (Myport.BaudRate <= 40000)
                     {
                         Thread.Sleep(150);
                     }
-                    else if (Convert.ToInt32(baudrate.Text) <= 77600)
+                    else if (Myport.BaudRate <= 77600)
                     {
                         Thread.Sleep(100);
                     }
-                    else if (Convert.ToInt32(baudrate.Text) <= 115200)
+                    else if (Myport.BaudRate <= 115200)
                     {
                         Thread.Sleep(50);
                     }
@@ -450,7 +458,10 @@ namespace FentaTor
             {
                 try
                 {
-                    Myport.Close();
+                    // Closed on another thread, as in returnButton_CheckedChanged.
+                    System.Threading.Tasks.Task closing = System.Threading.Tasks.Task.Run(() => Myport.Close());
+                    while (!closing.IsCompleted) Application.DoEvents();
+                    closing.GetAwaiter().GetResult();
                     // IsOpen is checked again after Close so the UI only goes back to its editable
                     // state when the port really is closed.
                     if (!Myport.IsOpen)
@@ -498,9 +509,9 @@ namespace FentaTor
                         Myport.Parity = System.IO.Ports.Parity.Odd;
                     if (parity.SelectedIndex == 2)
                         Myport.Parity = System.IO.Ports.Parity.Even;
-                    // A new handler is attached each time the port is opened and never removed.
-                    // After the port has been closed and reopened, every chunk of data is handled
-                    // once for each open done in this form.
+                    // The handler attached by an earlier open is removed first, so that each chunk
+                    // of data is handled once.
+                    Myport.DataReceived -= new SerialDataReceivedEventHandler(port_DataReceived);
                     Myport.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
                     try
                     {
@@ -821,14 +832,14 @@ namespace FentaTor
                         richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                         richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n获取配置异常!请检查接线");
                     }
-                    // The guard is only released on the normal path. If anything above throws,
-                    // inTimer stays 1 and every later tick skips the body.
+                    // The guard is released here, or in the catch if anything above throws.
                     Interlocked.Exchange(ref inTimer, 0);
                 }
                 
             }
             catch (Exception ex)
             {
+                Interlocked.Exchange(ref inTimer, 0);
                 System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
             }
         }

@@ -80,7 +80,7 @@ namespace FentaTor.UserControls
                                 }
                                 else
                                 {
-                                    DI_Value_3.Text = "off";
+                                    DI_Value_3.Text = "Off";
                                     DI_Value_3.Foreground = new SolidColorBrush(Color.FromRgb(0xff, 0xaf, 0x48));
                                 }
                                 if (e.di[3])
@@ -90,7 +90,7 @@ namespace FentaTor.UserControls
                                 }
                                 else
                                 {
-                                    DI_Value_4.Text = "off";
+                                    DI_Value_4.Text = "Off";
                                     DI_Value_4.Foreground = new SolidColorBrush(Color.FromRgb(0xff, 0xaf, 0x48));
                                 }
                             }

@@ -47,7 +47,7 @@ namespace FentaTor.View
         /// </summary>
         private void Choose_Boot_Bin(object sender, RoutedEventArgs e)
         {
-            var openFileDialog = new OpenFileDialog { Multiselect = true };
+            var openFileDialog = new OpenFileDialog { Multiselect = false };
             openFileDialog.Filter = "文件|*.bin";
             if (openFileDialog.ShowDialog() == true)
             {
@@ -55,7 +55,7 @@ namespace FentaTor.View
                 
                 // The whole file is read into a buffer sized to its length and sent to the main
                 // view on sendBootBinToMain.
-                FileStream infile1 = new FileStream(openFileDialog.FileName, System.IO.FileMode.Open);
+                FileStream infile1 = new FileStream(openFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 BinaryReader b_reader = new BinaryReader(infile1);
                 binModel.binBuffer = new byte[infile1.Length];
                 b_reader.Read(binModel.binBuffer, 0, (int)infile1.Length);

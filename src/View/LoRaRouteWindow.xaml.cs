@@ -69,38 +69,38 @@ namespace FentaTor.View
                         RouteModel route = new RouteModel();
                         route.route = new byte[20];
                         int tmp;
-                        // Reads the two characters after "0x": "0x0A" gives 10, stored as bytes
-                        // 0x00, 0x0A. Text shorter than four characters or non-hex throws, so
-                        // nothing is sent.
-                        tmp = Convert.ToInt32(this.route_1.Text.Substring(2, 2), 16);
+                        // Reads the hex digits after "0x": "0x0A" gives 10, stored as bytes
+                        // 0x00, 0x0A, and "0x12C" gives 300, stored as 0x01, 0x2C. Text without
+                        // digits after the prefix or non-hex throws, so nothing is sent.
+                        tmp = Convert.ToInt32(this.route_1.Text.Substring(2), 16);
                         // High byte first, matching the byte order the display code decodes.
                         route.route[0] = (byte)(tmp >> 8);
                         route.route[1] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_2.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_2.Text.Substring(2), 16);
                         route.route[2] = (byte)(tmp >> 8);
                         route.route[3] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_3.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_3.Text.Substring(2), 16);
                         route.route[4] = (byte)(tmp >> 8);
                         route.route[5] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_4.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_4.Text.Substring(2), 16);
                         route.route[6] = (byte)(tmp >> 8);
                         route.route[7] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_5.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_5.Text.Substring(2), 16);
                         route.route[8] = (byte)(tmp >> 8);
                         route.route[9] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_6.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_6.Text.Substring(2), 16);
                         route.route[10] = (byte)(tmp >> 8);
                         route.route[11] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_7.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_7.Text.Substring(2), 16);
                         route.route[12] = (byte)(tmp >> 8);
                         route.route[13] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_8.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_8.Text.Substring(2), 16);
                         route.route[14] = (byte)(tmp >> 8);
                         route.route[15] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_9.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_9.Text.Substring(2), 16);
                         route.route[16] = (byte)(tmp >> 8);
                         route.route[17] = (byte)(tmp);
-                        tmp = Convert.ToInt32(this.route_10.Text.Substring(2, 2), 16);
+                        tmp = Convert.ToInt32(this.route_10.Text.Substring(2), 16);
                         route.route[18] = (byte)(tmp >> 8);
                         route.route[19] = (byte)(tmp);
                         Messenger.Default.Send<RouteModel>(route, ViewMessenger.reqRouteToMain);
@@ -132,34 +132,34 @@ namespace FentaTor.View
                 int tmp;
                 // Any box that fails to parse aborts the whole save, so a partial table is never
                 // sent.
-                tmp = Convert.ToInt32(this.route_1.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_1.Text.Substring(2), 16);
                 route.route[0] = (byte)(tmp >> 8);
                 route.route[1] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_2.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_2.Text.Substring(2), 16);
                 route.route[2] = (byte)(tmp >> 8);
                 route.route[3] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_3.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_3.Text.Substring(2), 16);
                 route.route[4] = (byte)(tmp >> 8);
                 route.route[5] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_4.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_4.Text.Substring(2), 16);
                 route.route[6] = (byte)(tmp >> 8);
                 route.route[7] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_5.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_5.Text.Substring(2), 16);
                 route.route[8] = (byte)(tmp >> 8);
                 route.route[9] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_6.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_6.Text.Substring(2), 16);
                 route.route[10] = (byte)(tmp >> 8);
                 route.route[11] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_7.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_7.Text.Substring(2), 16);
                 route.route[12] = (byte)(tmp >> 8);
                 route.route[13] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_8.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_8.Text.Substring(2), 16);
                 route.route[14] = (byte)(tmp >> 8);
                 route.route[15] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_9.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_9.Text.Substring(2), 16);
                 route.route[16] = (byte)(tmp >> 8);
                 route.route[17] = (byte)(tmp);
-                tmp = Convert.ToInt32(this.route_10.Text.Substring(2, 2), 16);
+                tmp = Convert.ToInt32(this.route_10.Text.Substring(2), 16);
                 route.route[18] = (byte)(tmp >> 8);
                 route.route[19] = (byte)(tmp);
                 Messenger.Default.Send<RouteModel>(route, ViewMessenger.sendRouteToMain);

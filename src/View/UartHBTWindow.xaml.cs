@@ -173,7 +173,7 @@ namespace FentaTor.View
         private void SaveCfg_Btn_Click(object sender, RoutedEventArgs e)
         {
             // This is the same conversion as the request handler above, so keep both in step. Any
-            // failure here, including bad hex in a row, is swallowed and nothing is sent.
+            // failure here, including bad hex in a row, is shown and nothing is sent.
             try
             {
                 UartHbtModel cfg = new UartHbtModel();
@@ -229,8 +229,9 @@ namespace FentaTor.View
                 // reqUartHbtToMain.
                 Messenger.Default.Send<UartHbtModel>(cfg, ViewMessenger.sendUartHbtToMain);
             }
-            catch
+            catch (Exception ex)
             {
+                AduMessageBox.Show(ex.Message.ToString(), "erro", MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
         }
 

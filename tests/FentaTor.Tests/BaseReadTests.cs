@@ -115,6 +115,15 @@ namespace FentaTor.Tests
                 Assert.Equal("YOUR_DEVICE_NAME&YOUR_PRODUCT_KEY", app.Text("UserName"));
                 app.Get<NumericUpDown>("keepAlive").Value = 90;
                 app.Get<TextBox>("PubTopic2").Text = "/pub/x";
+                // The default subscribe topic 2 takes 63 bytes of its 60-byte slot.
+                app.LogsAfter(() => app.Click("SaveCfgNorth"), "保存配置超时");
+                Assert.Equal(new[] { "主题长度不能超过60字节!" }, app.Boxes);
+                app.Get<TextBox>("SubTopic2").Text = "/sub/y";
+                app.Get<TextBox>("ClientID").Text = new string('c', 61);
+                app.LogsAfter(() => app.Click("SaveCfgNorth"), "保存配置超时");
+                Assert.Equal("ClientID、用户名和密码长度不能超过60字节!", app.Boxes[1]);
+                app.Boxes.Clear();
+                app.Get<TextBox>("ClientID").Text = "cid";
                 app.LogsAfter(() => app.Click("SaveCfgNorth"), "修改配置成功");
                 app.Get<TextBox>("UserName").Text = "";
                 app.Get<TextBox>("PubTopic2").Text = "";
@@ -123,6 +132,7 @@ namespace FentaTor.Tests
                 Assert.Equal(90, N(app, "keepAlive"));
                 Assert.Equal("YOUR_DEVICE_NAME&YOUR_PRODUCT_KEY", T(app, "UserName"));
                 Assert.Equal("/pub/x", T(app, "PubTopic2"));
+                Assert.Equal("/sub/y", T(app, "SubTopic2"));
                 Assert.Equal("YOUR_PRODUCT_KEY.iot-as-mqtt.cn-shanghai.aliyuncs.com", T(app, "netAddr"));
                 Assert.Empty(app.Boxes);
             }

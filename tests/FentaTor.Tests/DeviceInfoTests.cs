@@ -146,7 +146,7 @@ namespace FentaTor.Tests
                 {
                     OpenBin(app, local);
                     Assert.Equal(local, app.Text("binFile"));
-                    Assert.True(app.Get<Button>("updateFromLocalButton").Enabled && app.Get<Button>("updateFromRemoteButton").Enabled);
+                    Assert.True(app.Get<Button>("updateFromLocalButton").Enabled && !app.Get<Button>("updateFromRemoteButton").Enabled);
                     Assert.StartsWith("BIN文件内容不合法", app.Boxes.Last());
                     Upgrade(app, "updateFromLocalButton", local, device);
 

@@ -60,6 +60,10 @@ namespace FentaTor.Tests
                 app.Click("Calculate");
                 Assert.Equal(new[] { Assert.Throws<FormatException>(() => Convert.ToDouble("mA")).Message }, app.Boxes);
                 Assert.Equal((-31.25).ToString("0.00") + "℃", app.Text("DesValue"));
+                // What the user types next replaces the unit text.
+                app.Get<TextBox>("SrcValue").SelectedText = "16";
+                app.Click("Calculate");
+                Assert.Equal((100.0).ToString("0.00") + "℃", app.Text("DesValue"));
             }
         }
 
