@@ -366,14 +366,9 @@ namespace FentaTor
                 }
                // The port is closed before the form, so that no DataReceived callback tries to
                // Invoke on controls that are being disposed.
-               // Close waits for a running receive handler, which may itself wait on this thread
-               // in Invoke, so the port is closed on another thread while this one goes on
-               // handling messages.
                if(Myport.IsOpen)
                {
-                   System.Threading.Tasks.Task closing = System.Threading.Tasks.Task.Run(() => Myport.Close());
-                   while (!closing.IsCompleted) Application.DoEvents();
-                   closing.GetAwaiter().GetResult();
+                   ClosePort();
                }
                 initForm.Show();
                 this.Close();
@@ -385,6 +380,18 @@ namespace FentaTor
         }
 
        
+        /// <summary>
+        /// Close waits for a running receive handler, which may itself wait on this thread in
+        /// Invoke, so the port is closed on another thread while this one goes on handling
+        /// messages. An error of Close is thrown here, as Close throws it.
+        /// </summary>
+        private void ClosePort()
+        {
+            System.Threading.Tasks.Task closing = System.Threading.Tasks.Task.Run(() => Myport.Close());
+            while (!closing.IsCompleted) Application.DoEvents();
+            closing.GetAwaiter().GetResult();
+        }
+
         /// <summary>
         /// Reads in a loop and sleeps after each chunk so that one device frame that comes in
         /// several pieces is handled as a single message. The sleep is longer at lower baud rates
@@ -458,10 +465,7 @@ namespace FentaTor
             {
                 try
                 {
-                    // Closed on another thread, as in returnButton_CheckedChanged.
-                    System.Threading.Tasks.Task closing = System.Threading.Tasks.Task.Run(() => Myport.Close());
-                    while (!closing.IsCompleted) Application.DoEvents();
-                    closing.GetAwaiter().GetResult();
+                    ClosePort();
                     // IsOpen is checked again after Close so the UI only goes back to its editable
                     // state when the port really is closed.
                     if (!Myport.IsOpen)
