@@ -1,4 +1,4 @@
-namespace FentaTor.Commen
+namespace FentaTor.Common
 {
     using System;
     using System.Runtime.ConstrainedExecution;
