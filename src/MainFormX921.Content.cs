@@ -370,34 +370,34 @@ namespace FentaTor
                     // two's complement, so -5 gives 0xFF 0xFB. Anything outside 16 bits loses its
                     // upper bits.
                     AiBuffer[9] = (byte)(((int)aiReportTime.Value) >> 8);      //Ai更新频率高位
-                    AiBuffer[GetHeartConfigAnswer] = (byte)((int)aiReportTime.Value);        //Ai更新频率低位
-                    AiBuffer[GetHttpConfigAnswer] = (byte)(((int)ai1K.Value) >> 8);
-                    AiBuffer[SaveDoConfigAnswer] = (byte)((int)ai1K.Value);
-                    AiBuffer[SaveDiConfigAnswer] = (byte)(((int)ai1B.Value) >> 8);
-                    AiBuffer[SaveAiConfigAnswer] = (byte)((int)ai1B.Value);
+                    AiBuffer[10] = (byte)((int)aiReportTime.Value);        //Ai更新频率低位
+                    AiBuffer[11] = (byte)(((int)ai1K.Value) >> 8);
+                    AiBuffer[12] = (byte)((int)ai1K.Value);
+                    AiBuffer[13] = (byte)(((int)ai1B.Value) >> 8);
+                    AiBuffer[14] = (byte)((int)ai1B.Value);
                     // Report-mode index 0 is sent as 0x0001. Every other index, including none
                     // selected, is sent as 0x0002.
                     if (this.ai1ReportMode.SelectedIndex == 0)
                     {
-                        AiBuffer[SaveUsartConfigAnswer] = 0x00;
+                        AiBuffer[15] = 0x00;
                         AiBuffer[16] = 0x01;
                     }
                     else
                     {
-                        AiBuffer[SaveUsartConfigAnswer] = 0x00;
+                        AiBuffer[15] = 0x00;
                         AiBuffer[16] = 0x02;
                     }
 
-                    AiBuffer[SaveHttpConfigAnswer] = (byte)(((int)ai1Min.Value) >> 8);
-                    AiBuffer[GetLogicConfigAnswer] = (byte)((int)ai1Min.Value);
-                    AiBuffer[SaveLogicConfigAnswer] = (byte)(((int)ai1Max.Value) >> 8);
-                    AiBuffer[DataViewFlag] = (byte)((int)ai1Max.Value);
+                    AiBuffer[17] = (byte)(((int)ai1Min.Value) >> 8);
+                    AiBuffer[18] = (byte)((int)ai1Min.Value);
+                    AiBuffer[19] = (byte)(((int)ai1Max.Value) >> 8);
+                    AiBuffer[20] = (byte)((int)ai1Max.Value);
 
-                    // The CRC covers every byte before the index named by DataTestFlag, and the
+                    // The CRC covers the 21 bytes before index 21, and the
                     // two CRC bytes go there low byte first.
-                    crc = CRC_GetModbus16(AiBuffer, DataTestFlag);       //计算CRC校验码
-                    AiBuffer[DataTestFlag] = (byte)(crc);
-                    AiBuffer[UpdataBin] = (byte)(crc >> 8);
+                    crc = CRC_GetModbus16(AiBuffer, 21);       //计算CRC校验码
+                    AiBuffer[21] = (byte)(crc);
+                    AiBuffer[22] = (byte)(crc >> 8);
                     UsartSendCommand(AiBuffer);
                 }
                 else
@@ -425,43 +425,43 @@ namespace FentaTor
                         AiBuffer[8] = 0xff;
                     }
                     AiBuffer[9] = (byte)(((int)aiReportTime.Value) >> 8);            //Ai更新频率高位
-                    AiBuffer[GetHeartConfigAnswer] = (byte)((int)aiReportTime.Value);             //Ai更新频率低位
-                    AiBuffer[GetHttpConfigAnswer] = (byte)(((int)ai1K.Value) >> 8);
-                    AiBuffer[SaveDoConfigAnswer] = (byte)((int)ai1K.Value);
-                    AiBuffer[SaveDiConfigAnswer] = (byte)(((int)ai1B.Value) >> 8);
-                    AiBuffer[SaveAiConfigAnswer] = (byte)((int)ai1B.Value);
+                    AiBuffer[10] = (byte)((int)aiReportTime.Value);             //Ai更新频率低位
+                    AiBuffer[11] = (byte)(((int)ai1K.Value) >> 8);
+                    AiBuffer[12] = (byte)((int)ai1K.Value);
+                    AiBuffer[13] = (byte)(((int)ai1B.Value) >> 8);
+                    AiBuffer[14] = (byte)((int)ai1B.Value);
                     if (this.ai1ReportMode.SelectedIndex == 0)
                     {
-                        AiBuffer[SaveUsartConfigAnswer] = 0x00;
+                        AiBuffer[15] = 0x00;
                         AiBuffer[16] = 0x01;
                     }
                     else
                     {
-                        AiBuffer[SaveUsartConfigAnswer] = 0x00;
+                        AiBuffer[15] = 0x00;
                         AiBuffer[16] = 0x02;
                     }
 
-                    AiBuffer[SaveHttpConfigAnswer] = (byte)(((int)ai1Min.Value) >> 8);
-                    AiBuffer[GetLogicConfigAnswer] = (byte)((int)ai1Min.Value);
-                    AiBuffer[SaveLogicConfigAnswer] = (byte)(((int)ai1Max.Value) >> 8);
-                    AiBuffer[DataViewFlag] = (byte)((int)ai1Max.Value);
-                    AiBuffer[DataTestFlag] = (byte)(((int)ai2K.Value) >> 8);
-                    AiBuffer[UpdataBin] = (byte)((int)ai2K.Value);
-                    AiBuffer[GetMQTTConfigAnswer] = (byte)(((int)ai2B.Value) >> 8);
-                    AiBuffer[SaveMQTTConfigAnswer] = (byte)((int)ai2B.Value);
+                    AiBuffer[17] = (byte)(((int)ai1Min.Value) >> 8);
+                    AiBuffer[18] = (byte)((int)ai1Min.Value);
+                    AiBuffer[19] = (byte)(((int)ai1Max.Value) >> 8);
+                    AiBuffer[20] = (byte)((int)ai1Max.Value);
+                    AiBuffer[21] = (byte)(((int)ai2K.Value) >> 8);
+                    AiBuffer[22] = (byte)((int)ai2K.Value);
+                    AiBuffer[23] = (byte)(((int)ai2B.Value) >> 8);
+                    AiBuffer[24] = (byte)((int)ai2B.Value);
                     if (this.ai2ReportMode.SelectedIndex == 0)
                     {
-                        AiBuffer[GetMQTTTopicConfigAnswer] = 0x00;
-                        AiBuffer[SaveMQTTTopicConfigAnswer] = 0x01;
+                        AiBuffer[25] = 0x00;
+                        AiBuffer[26] = 0x01;
                     }
                     else
                     {
-                        AiBuffer[GetMQTTTopicConfigAnswer] = 0x00;
-                        AiBuffer[SaveMQTTTopicConfigAnswer] = 0x02;
+                        AiBuffer[25] = 0x00;
+                        AiBuffer[26] = 0x02;
                     }
 
-                    AiBuffer[GetAoConfigAnswer] = (byte)(((int)ai2Min.Value) >> 8);
-                    AiBuffer[SaveAoConfigAnswer] = (byte)((int)ai2Min.Value);
+                    AiBuffer[27] = (byte)(((int)ai2Min.Value) >> 8);
+                    AiBuffer[28] = (byte)((int)ai2Min.Value);
                     AiBuffer[29] = (byte)(((int)ai2Max.Value) >> 8);
                     AiBuffer[30] = (byte)((int)ai2Max.Value);
                     AiBuffer[31] = (byte)(((int)ai3K.Value) >> 8);
@@ -535,39 +535,39 @@ namespace FentaTor
                 SendBuffer[4] = 0x00;
                 // The register count and byte count here come from the answer-flag constants, so
                 // changing those constants changes this header.
-                SendBuffer[5] = GetHeartConfigAnswer;
+                SendBuffer[5] = 10;
 
-                SendBuffer[6] = (byte)DataViewFlag;//AO读取功能
+                SendBuffer[6] = 20;//AO读取功能
 
                 SendBuffer[7] = (byte)(((int)AO1Vol.Value) >> 8);//AO 引脚电压
                 SendBuffer[8] = (byte)((int)AO1Vol.Value);
                 SendBuffer[9] = (byte)(((int)AO_Out1.Value) >> 8);//输出1
-                SendBuffer[GetHeartConfigAnswer] = (byte)((int)AO_Out1.Value);
-                SendBuffer[GetHttpConfigAnswer] = (byte)(((int)AO_Hold1.Value) >> 8);//辅助1
-                SendBuffer[SaveDoConfigAnswer] = (byte)((int)AO_Hold1.Value);
-                SendBuffer[SaveDiConfigAnswer] = 0x00;
+                SendBuffer[10] = (byte)((int)AO_Out1.Value);
+                SendBuffer[11] = (byte)(((int)AO_Hold1.Value) >> 8);//辅助1
+                SendBuffer[12] = (byte)((int)AO_Hold1.Value);
+                SendBuffer[13] = 0x00;
                 // The address box is parsed as hexadecimal. Text that is not hex, or any value
                 // above FF, throws before anything is sent, and the catch shows the message.
-                SendBuffer[SaveAiConfigAnswer] = Convert.ToByte(AO1_Addr.Text, 16);//AO1指令
-                SendBuffer[SaveUsartConfigAnswer] = (byte)(((int)AO_Inreg_1.Value) >> 8);
+                SendBuffer[14] = Convert.ToByte(AO1_Addr.Text, 16);//AO1指令
+                SendBuffer[15] = (byte)(((int)AO_Inreg_1.Value) >> 8);
                 SendBuffer[16] = (byte)((int)AO_Inreg_1.Value);
 
-                SendBuffer[SaveHttpConfigAnswer] = (byte)(((int)AO2Vol.Value) >> 8);//AO 引脚电压
-                SendBuffer[GetLogicConfigAnswer] = (byte)((int)AO2Vol.Value);
-                SendBuffer[SaveLogicConfigAnswer] = (byte)(((int)AO_Out2.Value) >> 8);//输出2
-                SendBuffer[DataViewFlag] = (byte)((int)AO_Out2.Value);
-                SendBuffer[DataTestFlag] = (byte)(((int)AO_Hold2.Value) >> 8);//辅助2
-                SendBuffer[UpdataBin] = (byte)((int)AO_Hold2.Value);
-                SendBuffer[GetMQTTConfigAnswer] = 0x00;
-                SendBuffer[SaveMQTTConfigAnswer] = Convert.ToByte(AO2_Addr.Text, 16);//AO2指令
-                SendBuffer[GetMQTTTopicConfigAnswer] = (byte)(((int)AO_Inreg_2.Value) >> 8);
-                SendBuffer[SaveMQTTTopicConfigAnswer] = (byte)((int)AO_Inreg_2.Value);
+                SendBuffer[17] = (byte)(((int)AO2Vol.Value) >> 8);//AO 引脚电压
+                SendBuffer[18] = (byte)((int)AO2Vol.Value);
+                SendBuffer[19] = (byte)(((int)AO_Out2.Value) >> 8);//输出2
+                SendBuffer[20] = (byte)((int)AO_Out2.Value);
+                SendBuffer[21] = (byte)(((int)AO_Hold2.Value) >> 8);//辅助2
+                SendBuffer[22] = (byte)((int)AO_Hold2.Value);
+                SendBuffer[23] = 0x00;
+                SendBuffer[24] = Convert.ToByte(AO2_Addr.Text, 16);//AO2指令
+                SendBuffer[25] = (byte)(((int)AO_Inreg_2.Value) >> 8);
+                SendBuffer[26] = (byte)((int)AO_Inreg_2.Value);
 
-                // The CRC covers every byte before the index named by GetAoConfigAnswer and is
+                // The CRC covers the 27 bytes before index 27 and is
                 // stored there, low byte first.
-                crc = CRC_GetModbus16(SendBuffer, GetAoConfigAnswer);       //计算CRC校验码
-                SendBuffer[GetAoConfigAnswer] = (byte)(crc);
-                SendBuffer[SaveAoConfigAnswer] = (byte)(crc >> 8);
+                crc = CRC_GetModbus16(SendBuffer, 27);       //计算CRC校验码
+                SendBuffer[27] = (byte)(crc);
+                SendBuffer[28] = (byte)(crc >> 8);
                 UsartSendCommand(SendBuffer);
                 AnswerFlag = SaveAoConfigAnswer;
                 initSaveCfgTimer();
@@ -614,50 +614,50 @@ namespace FentaTor
                 // sent.
                 int Baud = Convert.ToInt32(usartBaud.Text.ToString());
                 UartBuffer[9] = (byte)(Baud >> 16);
-                UartBuffer[GetHeartConfigAnswer] = (byte)(Baud >> 8);
-                UartBuffer[GetHttpConfigAnswer] = (byte)(Baud);
+                UartBuffer[10] = (byte)(Baud >> 8);
+                UartBuffer[11] = (byte)(Baud);
                 // Stop-bit indexes 0-2 map to 1-3. With no selection, the byte keeps its initial
                 // 0.
                 if (usartStopBit.SelectedIndex == 0)
                 {
-                    UartBuffer[SaveDoConfigAnswer] = 0x01;
+                    UartBuffer[12] = 0x01;
                 }
                 else if (usartStopBit.SelectedIndex == 1)
                 {
-                    UartBuffer[SaveDoConfigAnswer] = 0x02;
+                    UartBuffer[12] = 0x02;
                 }
                 else if (usartStopBit.SelectedIndex == 2)
                 {
-                    UartBuffer[SaveDoConfigAnswer] = 0x03;
+                    UartBuffer[12] = 0x03;
                 }
                 // Data-bit index 0 is sent as 1, and every other index as 2.
                 if (usartDataBit.SelectedIndex == 0)
                 {
-                    UartBuffer[SaveDiConfigAnswer] = 0x01;
+                    UartBuffer[13] = 0x01;
                 }
                 else
                 {
-                    UartBuffer[SaveDiConfigAnswer] = 0x02;
+                    UartBuffer[13] = 0x02;
                 }
                 // Parity indexes 0-2 map to 1-3. With no selection, the byte keeps its initial 0.
                 if (usartParity.SelectedIndex == 0)
                 {
-                    UartBuffer[SaveAiConfigAnswer] = 0x01;
+                    UartBuffer[14] = 0x01;
                 }
                 else if (usartParity.SelectedIndex == 1)
                 {
-                    UartBuffer[SaveAiConfigAnswer] = 0x02;
+                    UartBuffer[14] = 0x02;
                 }
                 else if (usartParity.SelectedIndex == 2)
                 {
-                    UartBuffer[SaveAiConfigAnswer] = 0x03;
+                    UartBuffer[14] = 0x03;
                 }
                 string Text = null;
                 byte[] Compart = null;
                 int length = 0;
                 // Each port's heartbeat slot is 20 bytes: a 2-byte interval, a 2-byte length, and
                 // 16 data bytes. The slots for ports 2-4 start at 35, 55 and 75.
-                UartBuffer[SaveUsartConfigAnswer] = (byte)(((int)usartHeatTime1.Value) >> 8);
+                UartBuffer[15] = (byte)(((int)usartHeatTime1.Value) >> 8);
                 UartBuffer[16] = (byte)((int)usartHeatTime1.Value);
                 if (usartHeartType1.SelectedIndex == 1)
                 {
@@ -677,9 +677,9 @@ namespace FentaTor
                     MessageBox.Show("串口1输入数据大于上限16个字符,已自动截断");
                     length = 16;
                 }
-                UartBuffer[SaveHttpConfigAnswer] = (byte)(length >> 8);
-                UartBuffer[GetLogicConfigAnswer] = (byte)(length);
-                Buffer.BlockCopy(Compart, 0, UartBuffer, SaveLogicConfigAnswer, length);
+                UartBuffer[17] = (byte)(length >> 8);
+                UartBuffer[18] = (byte)(length);
+                Buffer.BlockCopy(Compart, 0, UartBuffer, 19, length);
 
                 // The holders are reset so the next port starts fresh. Each port's block
                 // overwrites them anyway.
@@ -842,7 +842,7 @@ namespace FentaTor
                 MqttBuffer[7] = (byte)(((int)keepAlive.Value) >> 8);
                 MqttBuffer[8] = (byte)((int)keepAlive.Value);
                 MqttBuffer[9] = 0xff;
-                MqttBuffer[GetHeartConfigAnswer] = 0xff;
+                MqttBuffer[10] = 0xff;
                 // The strings are ANSI-encoded and copied without a length or terminator. The
                 // client ID slot ends at 70, and user name and password each take 60 bytes, at 71
                 // and 131. A value that does not fit its slot is refused, and nothing is sent.
@@ -852,7 +852,7 @@ namespace FentaTor
                     return;
                 }
                 byte[] StrCompart1 = System.Text.Encoding.Default.GetBytes(ClientID.Text);
-                Buffer.BlockCopy(StrCompart1, 0, MqttBuffer, GetHttpConfigAnswer, StrCompart1.Length);
+                Buffer.BlockCopy(StrCompart1, 0, MqttBuffer, 11, StrCompart1.Length);
                 byte[] StrCompart2 = System.Text.Encoding.Default.GetBytes(UserName.Text);
                 Buffer.BlockCopy(StrCompart2, 0, MqttBuffer, 71, StrCompart2.Length);
                 byte[] StrCompart3 = System.Text.Encoding.Default.GetBytes(PassWord.Text);

@@ -21,9 +21,9 @@ namespace FentaTor
             // label96
             // 
             this.label96.AutoSize = true;
-            this.label96.Location = new System.Drawing.Point(DataViewFlag, 33);
+            this.label96.Location = new System.Drawing.Point(20, 33);
             this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(35, SaveDoConfigAnswer);
+            this.label96.Size = new System.Drawing.Size(35, 12);
             this.label96.TabIndex = 0;
             this.label96.Text = "DEVID";
             // 
@@ -126,7 +126,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber8.Name = "logicNumber8";
-            this.logicNumber8.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber8.Size = new System.Drawing.Size(73, 21);
             this.logicNumber8.TabIndex = 135;
             this.logicNumber8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber8.Value = new decimal(new int[] {
@@ -145,7 +145,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber1.Name = "logicNumber1";
-            this.logicNumber1.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber1.Size = new System.Drawing.Size(73, 21);
             this.logicNumber1.TabIndex = 76;
             this.logicNumber1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber1.Value = new decimal(new int[] {
@@ -166,7 +166,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd8.Location = new System.Drawing.Point(494, 239);
             this.logicCmd8.Name = "logicCmd8";
-            this.logicCmd8.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd8.Size = new System.Drawing.Size(81, 20);
             this.logicCmd8.TabIndex = 128;
             // 
             // logicCdt1
@@ -183,7 +183,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt1.Location = new System.Drawing.Point(63, 34);
             this.logicCdt1.Name = "logicCdt1";
-            this.logicCdt1.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt1.Size = new System.Drawing.Size(181, 20);
             this.logicCdt1.TabIndex = 70;
             this.logicCdt1.SelectedIndexChanged += new System.EventHandler(this.logicCdt1_SelectedIndexChanged);
             // 
@@ -194,7 +194,7 @@ namespace FentaTor
             this.label78.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label78.Location = new System.Drawing.Point(600, 8);
             this.label78.Name = "label78";
-            this.label78.Size = new System.Drawing.Size(93, SaveAiConfigAnswer);
+            this.label78.Size = new System.Drawing.Size(93, 14);
             this.label78.TabIndex = 82;
             this.label78.Text = "阈值(VALUE)";
             // 
@@ -205,7 +205,7 @@ namespace FentaTor
             this.label77.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label77.Location = new System.Drawing.Point(496, 8);
             this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(77, SaveAiConfigAnswer);
+            this.label77.Size = new System.Drawing.Size(77, 14);
             this.label77.TabIndex = 81;
             this.label77.Text = "动作(CMD)";
             // 
@@ -216,7 +216,7 @@ namespace FentaTor
             this.label76.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label76.Location = new System.Drawing.Point(384, 8);
             this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(77, SaveAiConfigAnswer);
+            this.label76.Size = new System.Drawing.Size(77, 14);
             this.label76.TabIndex = 80;
             this.label76.Text = "输出(OUT)";
             // 
@@ -229,7 +229,7 @@ namespace FentaTor
             this.logicEnable1.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable1.Location = new System.Drawing.Point(718, 34);
             this.logicEnable1.Name = "logicEnable1";
-            this.logicEnable1.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable1.Size = new System.Drawing.Size(72, 21);
             this.logicEnable1.TabIndex = 72;
             this.logicEnable1.Text = "禁用";
             this.logicEnable1.UseVisualStyleBackColor = false;
@@ -242,7 +242,7 @@ namespace FentaTor
             this.label75.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label75.Location = new System.Drawing.Point(276, 8);
             this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(69, SaveAiConfigAnswer);
+            this.label75.Size = new System.Drawing.Size(69, 14);
             this.label75.TabIndex = 79;
             this.label75.Text = "输入(IN)";
             // 
@@ -253,7 +253,7 @@ namespace FentaTor
             this.label74.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label74.Location = new System.Drawing.Point(115, 8);
             this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(77, SaveAiConfigAnswer);
+            this.label74.Size = new System.Drawing.Size(77, 14);
             this.label74.TabIndex = 78;
             this.label74.Text = "条件(CDT)";
             // 
@@ -261,9 +261,9 @@ namespace FentaTor
             // 
             this.label66.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(DataTestFlag, 38);
+            this.label66.Location = new System.Drawing.Point(21, 38);
             this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label66.Size = new System.Drawing.Size(11, 12);
             this.label66.TabIndex = 70;
             this.label66.Text = "1";
             // 
@@ -274,7 +274,7 @@ namespace FentaTor
             this.label65.Font = new System.Drawing.Font("黑体", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label65.Location = new System.Drawing.Point(8, 8);
             this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(37, SaveAiConfigAnswer);
+            this.label65.Size = new System.Drawing.Size(37, 14);
             this.label65.TabIndex = 70;
             this.label65.Text = "序号";
             // 
@@ -282,9 +282,9 @@ namespace FentaTor
             // 
             this.label67.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(DataTestFlag, 67);
+            this.label67.Location = new System.Drawing.Point(21, 67);
             this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label67.Size = new System.Drawing.Size(11, 12);
             this.label67.TabIndex = 71;
             this.label67.Text = "2";
             // 
@@ -292,9 +292,9 @@ namespace FentaTor
             // 
             this.label68.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(DataTestFlag, 96);
+            this.label68.Location = new System.Drawing.Point(21, 96);
             this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label68.Size = new System.Drawing.Size(11, 12);
             this.label68.TabIndex = 72;
             this.label68.Text = "3";
             // 
@@ -302,9 +302,9 @@ namespace FentaTor
             // 
             this.label69.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(DataTestFlag, 125);
+            this.label69.Location = new System.Drawing.Point(21, 125);
             this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label69.Size = new System.Drawing.Size(11, 12);
             this.label69.TabIndex = 73;
             this.label69.Text = "4";
             // 
@@ -312,9 +312,9 @@ namespace FentaTor
             // 
             this.label70.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(DataTestFlag, 154);
+            this.label70.Location = new System.Drawing.Point(21, 154);
             this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label70.Size = new System.Drawing.Size(11, 12);
             this.label70.TabIndex = 74;
             this.label70.Text = "5";
             // 
@@ -322,9 +322,9 @@ namespace FentaTor
             // 
             this.label71.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(DataTestFlag, 183);
+            this.label71.Location = new System.Drawing.Point(21, 183);
             this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label71.Size = new System.Drawing.Size(11, 12);
             this.label71.TabIndex = 75;
             this.label71.Text = "6";
             // 
@@ -332,9 +332,9 @@ namespace FentaTor
             // 
             this.label72.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(DataTestFlag, 212);
+            this.label72.Location = new System.Drawing.Point(21, 212);
             this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label72.Size = new System.Drawing.Size(11, 12);
             this.label72.TabIndex = 76;
             this.label72.Text = "7";
             // 
@@ -342,9 +342,9 @@ namespace FentaTor
             // 
             this.label73.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.None)));
             this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(DataTestFlag, 243);
+            this.label73.Location = new System.Drawing.Point(21, 243);
             this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(GetHttpConfigAnswer, SaveDoConfigAnswer);
+            this.label73.Size = new System.Drawing.Size(11, 12);
             this.label73.TabIndex = 77;
             this.label73.Text = "8";
             // 
@@ -357,7 +357,7 @@ namespace FentaTor
             this.logicEnable2.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable2.Location = new System.Drawing.Point(718, 63);
             this.logicEnable2.Name = "logicEnable2";
-            this.logicEnable2.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable2.Size = new System.Drawing.Size(72, 21);
             this.logicEnable2.TabIndex = 83;
             this.logicEnable2.Text = "禁用";
             this.logicEnable2.UseVisualStyleBackColor = false;
@@ -372,7 +372,7 @@ namespace FentaTor
             this.logicEnable3.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable3.Location = new System.Drawing.Point(718, 92);
             this.logicEnable3.Name = "logicEnable3";
-            this.logicEnable3.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable3.Size = new System.Drawing.Size(72, 21);
             this.logicEnable3.TabIndex = 84;
             this.logicEnable3.Text = "禁用";
             this.logicEnable3.UseVisualStyleBackColor = false;
@@ -387,7 +387,7 @@ namespace FentaTor
             this.logicEnable4.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable4.Location = new System.Drawing.Point(718, 121);
             this.logicEnable4.Name = "logicEnable4";
-            this.logicEnable4.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable4.Size = new System.Drawing.Size(72, 21);
             this.logicEnable4.TabIndex = 85;
             this.logicEnable4.Text = "禁用";
             this.logicEnable4.UseVisualStyleBackColor = false;
@@ -402,7 +402,7 @@ namespace FentaTor
             this.logicEnable5.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable5.Location = new System.Drawing.Point(718, 150);
             this.logicEnable5.Name = "logicEnable5";
-            this.logicEnable5.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable5.Size = new System.Drawing.Size(72, 21);
             this.logicEnable5.TabIndex = 86;
             this.logicEnable5.Text = "禁用";
             this.logicEnable5.UseVisualStyleBackColor = false;
@@ -417,7 +417,7 @@ namespace FentaTor
             this.logicEnable6.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable6.Location = new System.Drawing.Point(718, 179);
             this.logicEnable6.Name = "logicEnable6";
-            this.logicEnable6.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable6.Size = new System.Drawing.Size(72, 21);
             this.logicEnable6.TabIndex = 87;
             this.logicEnable6.Text = "禁用";
             this.logicEnable6.UseVisualStyleBackColor = false;
@@ -432,7 +432,7 @@ namespace FentaTor
             this.logicEnable7.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable7.Location = new System.Drawing.Point(718, 208);
             this.logicEnable7.Name = "logicEnable7";
-            this.logicEnable7.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable7.Size = new System.Drawing.Size(72, 21);
             this.logicEnable7.TabIndex = 88;
             this.logicEnable7.Text = "禁用";
             this.logicEnable7.UseVisualStyleBackColor = false;
@@ -447,7 +447,7 @@ namespace FentaTor
             this.logicEnable8.ForeColor = System.Drawing.SystemColors.Control;
             this.logicEnable8.Location = new System.Drawing.Point(718, 239);
             this.logicEnable8.Name = "logicEnable8";
-            this.logicEnable8.Size = new System.Drawing.Size(72, DataTestFlag);
+            this.logicEnable8.Size = new System.Drawing.Size(72, 21);
             this.logicEnable8.TabIndex = 89;
             this.logicEnable8.Text = "禁用";
             this.logicEnable8.UseVisualStyleBackColor = false;
@@ -467,7 +467,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt2.Location = new System.Drawing.Point(63, 63);
             this.logicCdt2.Name = "logicCdt2";
-            this.logicCdt2.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt2.Size = new System.Drawing.Size(181, 20);
             this.logicCdt2.TabIndex = 98;
             this.logicCdt2.SelectedIndexChanged += new System.EventHandler(this.logicCdt2_SelectedIndexChanged);
             // 
@@ -485,7 +485,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt3.Location = new System.Drawing.Point(63, 92);
             this.logicCdt3.Name = "logicCdt3";
-            this.logicCdt3.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt3.Size = new System.Drawing.Size(181, 20);
             this.logicCdt3.TabIndex = 99;
             this.logicCdt3.SelectedIndexChanged += new System.EventHandler(this.logicCdt3_SelectedIndexChanged);
             // 
@@ -503,7 +503,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt4.Location = new System.Drawing.Point(63, 121);
             this.logicCdt4.Name = "logicCdt4";
-            this.logicCdt4.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt4.Size = new System.Drawing.Size(181, 20);
             this.logicCdt4.TabIndex = 100;
             this.logicCdt4.SelectedIndexChanged += new System.EventHandler(this.logicCdt4_SelectedIndexChanged);
             // 
@@ -521,7 +521,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt5.Location = new System.Drawing.Point(63, 150);
             this.logicCdt5.Name = "logicCdt5";
-            this.logicCdt5.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt5.Size = new System.Drawing.Size(181, 20);
             this.logicCdt5.TabIndex = 101;
             this.logicCdt5.SelectedIndexChanged += new System.EventHandler(this.logicCdt5_SelectedIndexChanged);
             // 
@@ -539,7 +539,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt6.Location = new System.Drawing.Point(63, 179);
             this.logicCdt6.Name = "logicCdt6";
-            this.logicCdt6.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt6.Size = new System.Drawing.Size(181, 20);
             this.logicCdt6.TabIndex = 102;
             this.logicCdt6.SelectedIndexChanged += new System.EventHandler(this.logicCdt6_SelectedIndexChanged);
             // 
@@ -557,7 +557,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt7.Location = new System.Drawing.Point(63, 208);
             this.logicCdt7.Name = "logicCdt7";
-            this.logicCdt7.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt7.Size = new System.Drawing.Size(181, 20);
             this.logicCdt7.TabIndex = 103;
             this.logicCdt7.SelectedIndexChanged += new System.EventHandler(this.logicCdt7_SelectedIndexChanged);
             // 
@@ -575,7 +575,7 @@ namespace FentaTor
             "按键"});
             this.logicCdt8.Location = new System.Drawing.Point(63, 239);
             this.logicCdt8.Name = "logicCdt8";
-            this.logicCdt8.Size = new System.Drawing.Size(181, DataViewFlag);
+            this.logicCdt8.Size = new System.Drawing.Size(181, 20);
             this.logicCdt8.TabIndex = 104;
             this.logicCdt8.SelectedIndexChanged += new System.EventHandler(this.logicCdt8_SelectedIndexChanged);
             // 
@@ -587,7 +587,7 @@ namespace FentaTor
             this.logicInput1.FormattingEnabled = true;
             this.logicInput1.Location = new System.Drawing.Point(270, 34);
             this.logicInput1.Name = "logicInput1";
-            this.logicInput1.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput1.Size = new System.Drawing.Size(81, 20);
             this.logicInput1.TabIndex = 105;
             // 
             // logicInput2
@@ -598,7 +598,7 @@ namespace FentaTor
             this.logicInput2.FormattingEnabled = true;
             this.logicInput2.Location = new System.Drawing.Point(270, 63);
             this.logicInput2.Name = "logicInput2";
-            this.logicInput2.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput2.Size = new System.Drawing.Size(81, 20);
             this.logicInput2.TabIndex = 106;
             // 
             // logicInput3
@@ -609,7 +609,7 @@ namespace FentaTor
             this.logicInput3.FormattingEnabled = true;
             this.logicInput3.Location = new System.Drawing.Point(270, 92);
             this.logicInput3.Name = "logicInput3";
-            this.logicInput3.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput3.Size = new System.Drawing.Size(81, 20);
             this.logicInput3.TabIndex = 107;
             // 
             // logicInput4
@@ -620,7 +620,7 @@ namespace FentaTor
             this.logicInput4.FormattingEnabled = true;
             this.logicInput4.Location = new System.Drawing.Point(270, 121);
             this.logicInput4.Name = "logicInput4";
-            this.logicInput4.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput4.Size = new System.Drawing.Size(81, 20);
             this.logicInput4.TabIndex = 108;
             // 
             // logicInput5
@@ -631,7 +631,7 @@ namespace FentaTor
             this.logicInput5.FormattingEnabled = true;
             this.logicInput5.Location = new System.Drawing.Point(270, 150);
             this.logicInput5.Name = "logicInput5";
-            this.logicInput5.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput5.Size = new System.Drawing.Size(81, 20);
             this.logicInput5.TabIndex = 109;
             // 
             // logicInput6
@@ -642,7 +642,7 @@ namespace FentaTor
             this.logicInput6.FormattingEnabled = true;
             this.logicInput6.Location = new System.Drawing.Point(270, 179);
             this.logicInput6.Name = "logicInput6";
-            this.logicInput6.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput6.Size = new System.Drawing.Size(81, 20);
             this.logicInput6.TabIndex = 110;
             // 
             // logicInput7
@@ -653,7 +653,7 @@ namespace FentaTor
             this.logicInput7.FormattingEnabled = true;
             this.logicInput7.Location = new System.Drawing.Point(270, 208);
             this.logicInput7.Name = "logicInput7";
-            this.logicInput7.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput7.Size = new System.Drawing.Size(81, 20);
             this.logicInput7.TabIndex = 111;
             // 
             // logicInput8
@@ -664,7 +664,7 @@ namespace FentaTor
             this.logicInput8.FormattingEnabled = true;
             this.logicInput8.Location = new System.Drawing.Point(270, 239);
             this.logicInput8.Name = "logicInput8";
-            this.logicInput8.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicInput8.Size = new System.Drawing.Size(81, 20);
             this.logicInput8.TabIndex = 112;
             // 
             // logicOutput1
@@ -680,7 +680,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput1.Location = new System.Drawing.Point(382, 34);
             this.logicOutput1.Name = "logicOutput1";
-            this.logicOutput1.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput1.Size = new System.Drawing.Size(81, 20);
             this.logicOutput1.TabIndex = 113;
             // 
             // logicOutput2
@@ -696,7 +696,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput2.Location = new System.Drawing.Point(382, 63);
             this.logicOutput2.Name = "logicOutput2";
-            this.logicOutput2.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput2.Size = new System.Drawing.Size(81, 20);
             this.logicOutput2.TabIndex = 114;
             // 
             // logicOutput3
@@ -712,7 +712,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput3.Location = new System.Drawing.Point(382, 92);
             this.logicOutput3.Name = "logicOutput3";
-            this.logicOutput3.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput3.Size = new System.Drawing.Size(81, 20);
             this.logicOutput3.TabIndex = 115;
             // 
             // logicOutput5
@@ -728,7 +728,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput5.Location = new System.Drawing.Point(382, 150);
             this.logicOutput5.Name = "logicOutput5";
-            this.logicOutput5.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput5.Size = new System.Drawing.Size(81, 20);
             this.logicOutput5.TabIndex = 117;
             // 
             // logicOutput6
@@ -744,7 +744,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput6.Location = new System.Drawing.Point(382, 179);
             this.logicOutput6.Name = "logicOutput6";
-            this.logicOutput6.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput6.Size = new System.Drawing.Size(81, 20);
             this.logicOutput6.TabIndex = 118;
             // 
             // logicOutput7
@@ -760,7 +760,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput7.Location = new System.Drawing.Point(382, 208);
             this.logicOutput7.Name = "logicOutput7";
-            this.logicOutput7.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput7.Size = new System.Drawing.Size(81, 20);
             this.logicOutput7.TabIndex = 119;
             // 
             // logicOutput8
@@ -776,7 +776,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput8.Location = new System.Drawing.Point(382, 239);
             this.logicOutput8.Name = "logicOutput8";
-            this.logicOutput8.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput8.Size = new System.Drawing.Size(81, 20);
             this.logicOutput8.TabIndex = 120;
             // 
             // logicOutput4
@@ -792,7 +792,7 @@ namespace FentaTor
             "DO4"});
             this.logicOutput4.Location = new System.Drawing.Point(382, 121);
             this.logicOutput4.Name = "logicOutput4";
-            this.logicOutput4.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicOutput4.Size = new System.Drawing.Size(81, 20);
             this.logicOutput4.TabIndex = 116;
             // 
             // logicCmd1
@@ -807,7 +807,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd1.Location = new System.Drawing.Point(494, 34);
             this.logicCmd1.Name = "logicCmd1";
-            this.logicCmd1.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd1.Size = new System.Drawing.Size(81, 20);
             this.logicCmd1.TabIndex = 121;
             // 
             // logicCmd2
@@ -822,7 +822,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd2.Location = new System.Drawing.Point(494, 63);
             this.logicCmd2.Name = "logicCmd2";
-            this.logicCmd2.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd2.Size = new System.Drawing.Size(81, 20);
             this.logicCmd2.TabIndex = 122;
             // 
             // logicCmd3
@@ -837,7 +837,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd3.Location = new System.Drawing.Point(494, 92);
             this.logicCmd3.Name = "logicCmd3";
-            this.logicCmd3.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd3.Size = new System.Drawing.Size(81, 20);
             this.logicCmd3.TabIndex = 123;
             // 
             // logicCmd4
@@ -852,7 +852,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd4.Location = new System.Drawing.Point(494, 121);
             this.logicCmd4.Name = "logicCmd4";
-            this.logicCmd4.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd4.Size = new System.Drawing.Size(81, 20);
             this.logicCmd4.TabIndex = 124;
             // 
             // logicCmd5
@@ -867,7 +867,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd5.Location = new System.Drawing.Point(494, 150);
             this.logicCmd5.Name = "logicCmd5";
-            this.logicCmd5.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd5.Size = new System.Drawing.Size(81, 20);
             this.logicCmd5.TabIndex = 125;
             // 
             // logicCmd6
@@ -882,7 +882,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd6.Location = new System.Drawing.Point(494, 179);
             this.logicCmd6.Name = "logicCmd6";
-            this.logicCmd6.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd6.Size = new System.Drawing.Size(81, 20);
             this.logicCmd6.TabIndex = 126;
             // 
             // logicCmd7
@@ -897,7 +897,7 @@ namespace FentaTor
             "翻转"});
             this.logicCmd7.Location = new System.Drawing.Point(494, 208);
             this.logicCmd7.Name = "logicCmd7";
-            this.logicCmd7.Size = new System.Drawing.Size(81, DataViewFlag);
+            this.logicCmd7.Size = new System.Drawing.Size(81, 20);
             this.logicCmd7.TabIndex = 127;
             // 
             // logicNumber2
@@ -910,7 +910,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber2.Name = "logicNumber2";
-            this.logicNumber2.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber2.Size = new System.Drawing.Size(73, 21);
             this.logicNumber2.TabIndex = 129;
             this.logicNumber2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber2.Value = new decimal(new int[] {
@@ -929,7 +929,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber3.Name = "logicNumber3";
-            this.logicNumber3.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber3.Size = new System.Drawing.Size(73, 21);
             this.logicNumber3.TabIndex = 130;
             this.logicNumber3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber3.Value = new decimal(new int[] {
@@ -948,7 +948,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber4.Name = "logicNumber4";
-            this.logicNumber4.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber4.Size = new System.Drawing.Size(73, 21);
             this.logicNumber4.TabIndex = 131;
             this.logicNumber4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber4.Value = new decimal(new int[] {
@@ -967,7 +967,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber5.Name = "logicNumber5";
-            this.logicNumber5.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber5.Size = new System.Drawing.Size(73, 21);
             this.logicNumber5.TabIndex = 132;
             this.logicNumber5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber5.Value = new decimal(new int[] {
@@ -986,7 +986,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber6.Name = "logicNumber6";
-            this.logicNumber6.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber6.Size = new System.Drawing.Size(73, 21);
             this.logicNumber6.TabIndex = 133;
             this.logicNumber6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber6.Value = new decimal(new int[] {
@@ -1005,7 +1005,7 @@ namespace FentaTor
             0,
             0});
             this.logicNumber7.Name = "logicNumber7";
-            this.logicNumber7.Size = new System.Drawing.Size(73, DataTestFlag);
+            this.logicNumber7.Size = new System.Drawing.Size(73, 21);
             this.logicNumber7.TabIndex = 134;
             this.logicNumber7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.logicNumber7.Value = new decimal(new int[] {
@@ -1023,7 +1023,7 @@ namespace FentaTor
             this.getLogicCfg.ForeColor = System.Drawing.SystemColors.Control;
             this.getLogicCfg.Location = new System.Drawing.Point(588, 323);
             this.getLogicCfg.Name = "getLogicCfg";
-            this.getLogicCfg.Size = new System.Drawing.Size(72, UpdataBin);
+            this.getLogicCfg.Size = new System.Drawing.Size(72, 22);
             this.getLogicCfg.TabIndex = 72;
             this.getLogicCfg.Text = "读取";
             this.getLogicCfg.UseVisualStyleBackColor = false;
@@ -1038,7 +1038,7 @@ namespace FentaTor
             this.saveLogicCfg.ForeColor = System.Drawing.SystemColors.Control;
             this.saveLogicCfg.Location = new System.Drawing.Point(695, 323);
             this.saveLogicCfg.Name = "saveLogicCfg";
-            this.saveLogicCfg.Size = new System.Drawing.Size(72, UpdataBin);
+            this.saveLogicCfg.Size = new System.Drawing.Size(72, 22);
             this.saveLogicCfg.TabIndex = 73;
             this.saveLogicCfg.Text = "保存";
             this.saveLogicCfg.UseVisualStyleBackColor = false;
@@ -1047,7 +1047,7 @@ namespace FentaTor
             // pictureBox7
             // 
             this.pictureBox7.BackgroundImage = global::FentaTor.picture.title;
-            this.pictureBox7.Location = new System.Drawing.Point(5, GetHttpConfigAnswer);
+            this.pictureBox7.Location = new System.Drawing.Point(5, 11);
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.Size = new System.Drawing.Size(129, 35);
             this.pictureBox7.TabIndex = 74;
@@ -1060,9 +1060,9 @@ namespace FentaTor
             this.label46.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(39)))), ((int)(((byte)(150)))), ((int)(((byte)(136)))));
             this.label46.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label46.ForeColor = System.Drawing.SystemColors.Control;
-            this.label46.Location = new System.Drawing.Point(UpdataBin, UpdataBin);
+            this.label46.Location = new System.Drawing.Point(22, 22);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(91, SaveAiConfigAnswer);
+            this.label46.Size = new System.Drawing.Size(91, 14);
             this.label46.TabIndex = 75;
             this.label46.Text = "本地逻辑配置";
             // 
@@ -1075,7 +1075,7 @@ namespace FentaTor
             this.setPanelLogic.Controls.Add(this.saveLogicCfg);
             this.setPanelLogic.Controls.Add(this.getLogicCfg);
             this.setPanelLogic.Controls.Add(this.tableLayoutPanel3);
-            this.setPanelLogic.Location = new System.Drawing.Point(SaveDiConfigAnswer, 69);
+            this.setPanelLogic.Location = new System.Drawing.Point(13, 69);
             this.setPanelLogic.Name = "setPanelLogic";
             this.setPanelLogic.Size = new System.Drawing.Size(831, 581);
             this.setPanelLogic.TabIndex = 41;
@@ -1089,7 +1089,7 @@ namespace FentaTor
             this.button5.ForeColor = System.Drawing.SystemColors.Control;
             this.button5.Location = new System.Drawing.Point(999, 631);
             this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(61, UpdataBin);
+            this.button5.Size = new System.Drawing.Size(61, 22);
             this.button5.TabIndex = 44;
             this.button5.Text = "换行发送";
             this.button5.UseVisualStyleBackColor = false;
@@ -1152,7 +1152,7 @@ namespace FentaTor
             this.SetpanelVIP.BackColor = System.Drawing.Color.Transparent;
             this.SetpanelVIP.Controls.Add(this.groupBox10);
             this.SetpanelVIP.Controls.Add(this.groupBox9);
-            this.SetpanelVIP.Location = new System.Drawing.Point(SaveDiConfigAnswer, 69);
+            this.SetpanelVIP.Location = new System.Drawing.Point(13, 69);
             this.SetpanelVIP.Name = "SetpanelVIP";
             this.SetpanelVIP.Size = new System.Drawing.Size(831, 581);
             this.SetpanelVIP.TabIndex = 76;
@@ -1183,7 +1183,7 @@ namespace FentaTor
             this.groupBox10.Controls.Add(this.label143);
             this.groupBox10.Controls.Add(this.label145);
             this.groupBox10.Controls.Add(this.label147);
-            this.groupBox10.Location = new System.Drawing.Point(SaveAiConfigAnswer, SaveAiConfigAnswer);
+            this.groupBox10.Location = new System.Drawing.Point(14, 14);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(395, 341);
             this.groupBox10.TabIndex = 79;
@@ -1195,16 +1195,16 @@ namespace FentaTor
             this.linkServerAli.Location = new System.Drawing.Point(113, 308);
             this.linkServerAli.Name = "linkServerAli";
             this.linkServerAli.ReadOnly = true;
-            this.linkServerAli.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.linkServerAli.Size = new System.Drawing.Size(240, 21);
             this.linkServerAli.TabIndex = 96;
             this.linkServerAli.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label149
             // 
             this.label149.AutoSize = true;
-            this.label149.Location = new System.Drawing.Point(GetMQTTTopicConfigAnswer, 314);
+            this.label149.Location = new System.Drawing.Point(25, 314);
             this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(53, SaveDoConfigAnswer);
+            this.label149.Size = new System.Drawing.Size(53, 12);
             this.label149.TabIndex = 95;
             this.label149.Text = "连接域名";
             // 
@@ -1237,7 +1237,7 @@ namespace FentaTor
             this.generate.ForeColor = System.Drawing.SystemColors.Control;
             this.generate.Location = new System.Drawing.Point(159, 187);
             this.generate.Name = "generate";
-            this.generate.Size = new System.Drawing.Size(130, UpdataBin);
+            this.generate.Size = new System.Drawing.Size(130, 22);
             this.generate.TabIndex = 77;
             this.generate.Text = "生成";
             this.generate.UseVisualStyleBackColor = false;
@@ -1306,9 +1306,9 @@ namespace FentaTor
             // label148
             // 
             this.label148.AutoSize = true;
-            this.label148.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 133);
+            this.label148.Location = new System.Drawing.Point(23, 133);
             this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(53, SaveDoConfigAnswer);
+            this.label148.Size = new System.Drawing.Size(53, 12);
             this.label148.TabIndex = 86;
             this.label148.Text = "RegionId";
             // 
@@ -1317,7 +1317,7 @@ namespace FentaTor
             this.passwordAli.Location = new System.Drawing.Point(113, 278);
             this.passwordAli.Name = "passwordAli";
             this.passwordAli.ReadOnly = true;
-            this.passwordAli.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.passwordAli.Size = new System.Drawing.Size(240, 21);
             this.passwordAli.TabIndex = 85;
             this.passwordAli.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1326,7 +1326,7 @@ namespace FentaTor
             this.userNameAli.Location = new System.Drawing.Point(113, 248);
             this.userNameAli.Name = "userNameAli";
             this.userNameAli.ReadOnly = true;
-            this.userNameAli.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.userNameAli.Size = new System.Drawing.Size(240, 21);
             this.userNameAli.TabIndex = 84;
             this.userNameAli.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1335,34 +1335,34 @@ namespace FentaTor
             this.clientIDAli.Location = new System.Drawing.Point(113, 218);
             this.clientIDAli.Name = "clientIDAli";
             this.clientIDAli.ReadOnly = true;
-            this.clientIDAli.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.clientIDAli.Size = new System.Drawing.Size(240, 21);
             this.clientIDAli.TabIndex = 83;
             this.clientIDAli.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label141
             // 
             this.label141.AutoSize = true;
-            this.label141.Location = new System.Drawing.Point(GetMQTTTopicConfigAnswer, 283);
+            this.label141.Location = new System.Drawing.Point(25, 283);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(53, SaveDoConfigAnswer);
+            this.label141.Size = new System.Drawing.Size(53, 12);
             this.label141.TabIndex = 82;
             this.label141.Text = "PASSWORD";
             // 
             // label144
             // 
             this.label144.AutoSize = true;
-            this.label144.Location = new System.Drawing.Point(GetMQTTTopicConfigAnswer, 252);
+            this.label144.Location = new System.Drawing.Point(25, 252);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(53, SaveDoConfigAnswer);
+            this.label144.Size = new System.Drawing.Size(53, 12);
             this.label144.TabIndex = 81;
             this.label144.Text = "USERNAME";
             // 
             // label146
             // 
             this.label146.AutoSize = true;
-            this.label146.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 221);
+            this.label146.Location = new System.Drawing.Point(23, 221);
             this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(53, SaveDoConfigAnswer);
+            this.label146.Size = new System.Drawing.Size(53, 12);
             this.label146.TabIndex = 80;
             this.label146.Text = "CLIENTID";
             // 
@@ -1370,7 +1370,7 @@ namespace FentaTor
             // 
             this.deviceSecret.Location = new System.Drawing.Point(113, 93);
             this.deviceSecret.Name = "deviceSecret";
-            this.deviceSecret.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.deviceSecret.Size = new System.Drawing.Size(240, 21);
             this.deviceSecret.TabIndex = 79;
             this.deviceSecret.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1378,7 +1378,7 @@ namespace FentaTor
             // 
             this.deviceName.Location = new System.Drawing.Point(113, 62);
             this.deviceName.Name = "deviceName";
-            this.deviceName.Size = new System.Drawing.Size(240, DataTestFlag);
+            this.deviceName.Size = new System.Drawing.Size(240, 21);
             this.deviceName.TabIndex = 78;
             this.deviceName.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1386,34 +1386,34 @@ namespace FentaTor
             // 
             this.productKey.Location = new System.Drawing.Point(113, 32);
             this.productKey.Name = "productKey";
-            this.productKey.Size = new System.Drawing.Size(240, DataTestFlag);
-            this.productKey.TabIndex = SaveAiConfigAnswer;
+            this.productKey.Size = new System.Drawing.Size(240, 21);
+            this.productKey.TabIndex = 14;
             this.productKey.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label143
             // 
             this.label143.AutoSize = true;
-            this.label143.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 102);
+            this.label143.Location = new System.Drawing.Point(23, 102);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(77, SaveDoConfigAnswer);
+            this.label143.Size = new System.Drawing.Size(77, 12);
             this.label143.TabIndex = 8;
             this.label143.Text = "DeviceSecret";
             // 
             // label145
             // 
             this.label145.AutoSize = true;
-            this.label145.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 68);
+            this.label145.Location = new System.Drawing.Point(23, 68);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(65, SaveDoConfigAnswer);
+            this.label145.Size = new System.Drawing.Size(65, 12);
             this.label145.TabIndex = 4;
             this.label145.Text = "DeviceName";
             // 
             // label147
             // 
             this.label147.AutoSize = true;
-            this.label147.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 35);
+            this.label147.Location = new System.Drawing.Point(23, 35);
             this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(65, SaveDoConfigAnswer);
+            this.label147.Size = new System.Drawing.Size(65, 12);
             this.label147.TabIndex = 0;
             this.label147.Text = "ProductKey";
             // 
@@ -1433,7 +1433,7 @@ namespace FentaTor
             this.groupBox9.Controls.Add(this.AIMaxValue);
             this.groupBox9.Controls.Add(this.AIMinValue);
             this.groupBox9.Controls.Add(this.label119);
-            this.groupBox9.Location = new System.Drawing.Point(429, SaveAiConfigAnswer);
+            this.groupBox9.Location = new System.Drawing.Point(429, 14);
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Size = new System.Drawing.Size(310, 194);
             this.groupBox9.TabIndex = 0;
@@ -1466,7 +1466,7 @@ namespace FentaTor
             this.Calculate.ForeColor = System.Drawing.SystemColors.Control;
             this.Calculate.Location = new System.Drawing.Point(106, 162);
             this.Calculate.Name = "Calculate";
-            this.Calculate.Size = new System.Drawing.Size(93, UpdataBin);
+            this.Calculate.Size = new System.Drawing.Size(93, 22);
             this.Calculate.TabIndex = 77;
             this.Calculate.Text = "计算";
             this.Calculate.UseVisualStyleBackColor = false;

@@ -10,10 +10,6 @@ namespace FentaTor
 {
     public partial class MainFormX921 : Form
     {
-        /// <summary>
-        /// Some sizes and positions reuse class constants, so changing those constants moves these
-        /// controls.
-        /// </summary>
         private void InitializeComponentPart4()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainFormX921));
@@ -24,7 +20,7 @@ namespace FentaTor
             this.ai3Two.Image = ((System.Drawing.Image)(resources.GetObject("ai3Two.Image")));
             this.ai3Two.Location = new System.Drawing.Point(464, 64);
             this.ai3Two.Name = "ai3Two";
-            this.ai3Two.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai3Two.Size = new System.Drawing.Size(21, 34);
             this.ai3Two.TabIndex = 53;
             this.ai3Two.TabStop = false;
             // 
@@ -36,7 +32,7 @@ namespace FentaTor
             this.ai3One.Image = ((System.Drawing.Image)(resources.GetObject("ai3One.Image")));
             this.ai3One.Location = new System.Drawing.Point(438, 64);
             this.ai3One.Name = "ai3One";
-            this.ai3One.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai3One.Size = new System.Drawing.Size(21, 34);
             this.ai3One.TabIndex = 52;
             this.ai3One.TabStop = false;
             // 
@@ -48,7 +44,7 @@ namespace FentaTor
             this.ai2Five.Image = ((System.Drawing.Image)(resources.GetObject("ai2Five.Image")));
             this.ai2Five.Location = new System.Drawing.Point(361, 64);
             this.ai2Five.Name = "ai2Five";
-            this.ai2Five.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai2Five.Size = new System.Drawing.Size(21, 34);
             this.ai2Five.TabIndex = 51;
             this.ai2Five.TabStop = false;
             // 
@@ -60,7 +56,7 @@ namespace FentaTor
             this.ai2Four.Image = ((System.Drawing.Image)(resources.GetObject("ai2Four.Image")));
             this.ai2Four.Location = new System.Drawing.Point(335, 64);
             this.ai2Four.Name = "ai2Four";
-            this.ai2Four.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai2Four.Size = new System.Drawing.Size(21, 34);
             this.ai2Four.TabIndex = 50;
             this.ai2Four.TabStop = false;
             // 
@@ -72,7 +68,7 @@ namespace FentaTor
             this.ai2Three.Image = ((System.Drawing.Image)(resources.GetObject("ai2Three.Image")));
             this.ai2Three.Location = new System.Drawing.Point(309, 64);
             this.ai2Three.Name = "ai2Three";
-            this.ai2Three.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai2Three.Size = new System.Drawing.Size(21, 34);
             this.ai2Three.TabIndex = 49;
             this.ai2Three.TabStop = false;
             // 
@@ -84,7 +80,7 @@ namespace FentaTor
             this.ai2Two.Image = ((System.Drawing.Image)(resources.GetObject("ai2Two.Image")));
             this.ai2Two.Location = new System.Drawing.Point(275, 64);
             this.ai2Two.Name = "ai2Two";
-            this.ai2Two.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai2Two.Size = new System.Drawing.Size(21, 34);
             this.ai2Two.TabIndex = 48;
             this.ai2Two.TabStop = false;
             // 
@@ -96,7 +92,7 @@ namespace FentaTor
             this.ai2One.Image = ((System.Drawing.Image)(resources.GetObject("ai2One.Image")));
             this.ai2One.Location = new System.Drawing.Point(249, 64);
             this.ai2One.Name = "ai2One";
-            this.ai2One.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai2One.Size = new System.Drawing.Size(21, 34);
             this.ai2One.TabIndex = 47;
             this.ai2One.TabStop = false;
             // 
@@ -108,7 +104,7 @@ namespace FentaTor
             this.ai1Five.Image = ((System.Drawing.Image)(resources.GetObject("ai1Five.Image")));
             this.ai1Five.Location = new System.Drawing.Point(172, 64);
             this.ai1Five.Name = "ai1Five";
-            this.ai1Five.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai1Five.Size = new System.Drawing.Size(21, 34);
             this.ai1Five.TabIndex = 46;
             this.ai1Five.TabStop = false;
             // 
@@ -120,7 +116,7 @@ namespace FentaTor
             this.ai1Four.Image = ((System.Drawing.Image)(resources.GetObject("ai1Four.Image")));
             this.ai1Four.Location = new System.Drawing.Point(146, 64);
             this.ai1Four.Name = "ai1Four";
-            this.ai1Four.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai1Four.Size = new System.Drawing.Size(21, 34);
             this.ai1Four.TabIndex = 45;
             this.ai1Four.TabStop = false;
             // 
@@ -132,7 +128,7 @@ namespace FentaTor
             this.ai1Three.Image = ((System.Drawing.Image)(resources.GetObject("ai1Three.Image")));
             this.ai1Three.Location = new System.Drawing.Point(120, 64);
             this.ai1Three.Name = "ai1Three";
-            this.ai1Three.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai1Three.Size = new System.Drawing.Size(21, 34);
             this.ai1Three.TabIndex = 44;
             this.ai1Three.TabStop = false;
             // 
@@ -144,7 +140,7 @@ namespace FentaTor
             this.ai1Two.Image = ((System.Drawing.Image)(resources.GetObject("ai1Two.Image")));
             this.ai1Two.Location = new System.Drawing.Point(86, 64);
             this.ai1Two.Name = "ai1Two";
-            this.ai1Two.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai1Two.Size = new System.Drawing.Size(21, 34);
             this.ai1Two.TabIndex = 43;
             this.ai1Two.TabStop = false;
             // 
@@ -156,7 +152,7 @@ namespace FentaTor
             this.ai1One.Image = ((System.Drawing.Image)(resources.GetObject("ai1One.Image")));
             this.ai1One.Location = new System.Drawing.Point(60, 64);
             this.ai1One.Name = "ai1One";
-            this.ai1One.Size = new System.Drawing.Size(DataTestFlag, 34);
+            this.ai1One.Size = new System.Drawing.Size(21, 34);
             this.ai1One.TabIndex = 42;
             this.ai1One.TabStop = false;
             // 
@@ -246,7 +242,7 @@ namespace FentaTor
             this.label61.ForeColor = System.Drawing.SystemColors.Control;
             this.label61.Location = new System.Drawing.Point(51, 6);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(SaveHttpConfigAnswer, 12);
+            this.label61.Size = new System.Drawing.Size(17, 12);
             this.label61.TabIndex = 1;
             this.label61.Text = "AI";
             // 
@@ -272,7 +268,7 @@ namespace FentaTor
             this.panel13.Controls.Add(this.di1Button);
             this.panel13.Controls.Add(this.label48);
             this.panel13.Controls.Add(this.label58);
-            this.panel13.Location = new System.Drawing.Point(SaveAiConfigAnswer, 235);
+            this.panel13.Location = new System.Drawing.Point(14, 235);
             this.panel13.Name = "panel13";
             this.panel13.Size = new System.Drawing.Size(804, 120);
             this.panel13.TabIndex = 41;
@@ -346,7 +342,7 @@ namespace FentaTor
             this.label82.Location = new System.Drawing.Point(61, 93);
             this.label82.Name = "label82";
             this.label82.Size = new System.Drawing.Size(29, 12);
-            this.label82.TabIndex = GetLogicConfigAnswer;
+            this.label82.TabIndex = 18;
             this.label82.Text = "DI-1";
             // 
             // di8Button
@@ -425,7 +421,7 @@ namespace FentaTor
             this.di1Button.Location = new System.Drawing.Point(50, 35);
             this.di1Button.Name = "di1Button";
             this.di1Button.Size = new System.Drawing.Size(50, 50);
-            this.di1Button.TabIndex = GetLogicConfigAnswer;
+            this.di1Button.TabIndex = 18;
             this.di1Button.TabStop = false;
             this.di1Button.Click += new System.EventHandler(this.di1Button_Click);
 
@@ -435,7 +431,7 @@ namespace FentaTor
             this.label48.AutoSize = true;
             this.label48.Location = new System.Drawing.Point(52, 144);
             this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(GetMQTTConfigAnswer, 12);
+            this.label48.Size = new System.Drawing.Size(23, 12);
             this.label48.TabIndex = 3;
             this.label48.Text = "DO1";
             // 
@@ -445,7 +441,7 @@ namespace FentaTor
             this.label58.ForeColor = System.Drawing.SystemColors.Control;
             this.label58.Location = new System.Drawing.Point(51, 6);
             this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(SaveHttpConfigAnswer, 12);
+            this.label58.Size = new System.Drawing.Size(17, 12);
             this.label58.TabIndex = 1;
             this.label58.Text = "DI";
             // 
@@ -470,7 +466,7 @@ namespace FentaTor
             this.panel12.Controls.Add(this.label47);
             this.panel12.Controls.Add(this.do1Button);
             this.panel12.Controls.Add(this.label59);
-            this.panel12.Location = new System.Drawing.Point(SaveAiConfigAnswer, 47);
+            this.panel12.Location = new System.Drawing.Point(14, 47);
             this.panel12.Name = "panel12";
             this.panel12.Size = new System.Drawing.Size(804, 158);
             this.panel12.TabIndex = 40;
@@ -633,7 +629,7 @@ namespace FentaTor
             this.label59.ForeColor = System.Drawing.SystemColors.Control;
             this.label59.Location = new System.Drawing.Point(51, 6);
             this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(SaveHttpConfigAnswer, 12);
+            this.label59.Size = new System.Drawing.Size(17, 12);
             this.label59.TabIndex = 1;
             this.label59.Text = "DO";
             // 
@@ -650,7 +646,7 @@ namespace FentaTor
             this.setPanelTest.Controls.Add(this.getIDFormCloud);
             this.setPanelTest.Controls.Add(this.groupBox2);
             this.setPanelTest.Controls.Add(this.groupBox1);
-            this.setPanelTest.Location = new System.Drawing.Point(SaveDiConfigAnswer, 69);
+            this.setPanelTest.Location = new System.Drawing.Point(13, 69);
             this.setPanelTest.Name = "setPanelTest";
             this.setPanelTest.Size = new System.Drawing.Size(831, 581);
             this.setPanelTest.TabIndex = 43;
@@ -672,7 +668,7 @@ namespace FentaTor
             // 
             // numericUpDown2
             // 
-            this.numericUpDown2.Location = new System.Drawing.Point(270, DataTestFlag);
+            this.numericUpDown2.Location = new System.Drawing.Point(270, 21);
             this.numericUpDown2.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -686,7 +682,7 @@ namespace FentaTor
             // label116
             // 
             this.label116.AutoSize = true;
-            this.label116.Location = new System.Drawing.Point(181, GetMQTTTopicConfigAnswer);
+            this.label116.Location = new System.Drawing.Point(181, 25);
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(71, 12);
             this.label116.TabIndex = 67;
@@ -694,7 +690,7 @@ namespace FentaTor
             // 
             // numericUpDown1
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(96, DataTestFlag);
+            this.numericUpDown1.Location = new System.Drawing.Point(96, 21);
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new System.Drawing.Size(72, 21);
             this.numericUpDown1.TabIndex = 66;
@@ -703,7 +699,7 @@ namespace FentaTor
             // label115
             // 
             this.label115.AutoSize = true;
-            this.label115.Location = new System.Drawing.Point(GetAoConfigAnswer, GetMQTTTopicConfigAnswer);
+            this.label115.Location = new System.Drawing.Point(27, 25);
             this.label115.Name = "label115";
             this.label115.Size = new System.Drawing.Size(53, 12);
             this.label115.TabIndex = 65;
@@ -722,7 +718,7 @@ namespace FentaTor
             this.groupBox6.Controls.Add(this.label112);
             this.groupBox6.Controls.Add(this.label111);
             this.groupBox6.Controls.Add(this.groupMode);
-            this.groupBox6.Location = new System.Drawing.Point(SaveAiConfigAnswer, 185);
+            this.groupBox6.Location = new System.Drawing.Point(14, 185);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(295, 144);
             this.groupBox6.TabIndex = 57;
@@ -754,7 +750,7 @@ namespace FentaTor
             // label114
             // 
             this.label114.AutoSize = true;
-            this.label114.Location = new System.Drawing.Point(SaveHttpConfigAnswer, 120);
+            this.label114.Location = new System.Drawing.Point(17, 120);
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(41, 12);
             this.label114.TabIndex = 69;
@@ -788,7 +784,7 @@ namespace FentaTor
             // label112
             // 
             this.label112.AutoSize = true;
-            this.label112.Location = new System.Drawing.Point(GetMQTTConfigAnswer, 57);
+            this.label112.Location = new System.Drawing.Point(23, 57);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(29, 12);
             this.label112.TabIndex = 65;
@@ -797,7 +793,7 @@ namespace FentaTor
             // label111
             // 
             this.label111.AutoSize = true;
-            this.label111.Location = new System.Drawing.Point(12, SaveMQTTTopicConfigAnswer);
+            this.label111.Location = new System.Drawing.Point(12, 26);
             this.label111.Name = "label111";
             this.label111.Size = new System.Drawing.Size(53, 12);
             this.label111.TabIndex = 65;
@@ -835,7 +831,7 @@ namespace FentaTor
             this.button7.FlatAppearance.BorderSize = 0;
             this.button7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button7.ForeColor = System.Drawing.SystemColors.Control;
-            this.button7.Location = new System.Drawing.Point(374, SaveAiConfigAnswer);
+            this.button7.Location = new System.Drawing.Point(374, 14);
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(72, 22);
             this.button7.TabIndex = 60;
@@ -870,7 +866,7 @@ namespace FentaTor
             this.groupBox3.Controls.Add(this.getCCID);
             this.groupBox3.Controls.Add(this.CCIDContent);
             this.groupBox3.Controls.Add(this.CCIDLable);
-            this.groupBox3.Location = new System.Drawing.Point(SaveDiConfigAnswer, 335);
+            this.groupBox3.Location = new System.Drawing.Point(13, 335);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(296, 238);
             this.groupBox3.TabIndex = 52;
@@ -881,7 +877,7 @@ namespace FentaTor
             // 
             this.label107.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.label107.ForeColor = System.Drawing.Color.Firebrick;
-            this.label107.Location = new System.Drawing.Point(GetHeartConfigAnswer, 176);
+            this.label107.Location = new System.Drawing.Point(10, 176);
             this.label107.Name = "label107";
             this.label107.Size = new System.Drawing.Size(285, 53);
             this.label107.TabIndex = 50;
@@ -896,7 +892,7 @@ namespace FentaTor
             this.button6.ForeColor = System.Drawing.SystemColors.Control;
             this.button6.Location = new System.Drawing.Point(74, 136);
             this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(153, UpdataBin);
+            this.button6.Size = new System.Drawing.Size(153, 22);
             this.button6.TabIndex = 59;
             this.button6.Text = "打开";
             this.button6.UseVisualStyleBackColor = false;
@@ -905,7 +901,7 @@ namespace FentaTor
             // label106
             // 
             this.label106.AutoSize = true;
-            this.label106.Location = new System.Drawing.Point(GetHttpConfigAnswer, 141);
+            this.label106.Location = new System.Drawing.Point(11, 141);
             this.label106.Name = "label106";
             this.label106.Size = new System.Drawing.Size(53, 12);
             this.label106.TabIndex = 57;
@@ -970,7 +966,7 @@ namespace FentaTor
             // QCSQLabel
             // 
             this.QCSQLabel.AutoSize = true;
-            this.QCSQLabel.Location = new System.Drawing.Point(GetHttpConfigAnswer, 63);
+            this.QCSQLabel.Location = new System.Drawing.Point(11, 63);
             this.QCSQLabel.Name = "QCSQLabel";
             this.QCSQLabel.Size = new System.Drawing.Size(53, 12);
             this.QCSQLabel.TabIndex = 50;
@@ -985,7 +981,7 @@ namespace FentaTor
             this.getCCID.FlatAppearance.BorderSize = 0;
             this.getCCID.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.getCCID.ForeColor = System.Drawing.SystemColors.Control;
-            this.getCCID.Location = new System.Drawing.Point(244, GetMQTTConfigAnswer);
+            this.getCCID.Location = new System.Drawing.Point(244, 23);
             this.getCCID.Name = "getCCID";
             this.getCCID.Size = new System.Drawing.Size(22, 22);
             this.getCCID.TabIndex = 49;
@@ -995,7 +991,7 @@ namespace FentaTor
             // 
             // CCIDContent
             // 
-            this.CCIDContent.Location = new System.Drawing.Point(74, SaveMQTTConfigAnswer);
+            this.CCIDContent.Location = new System.Drawing.Point(74, 24);
             this.CCIDContent.Name = "CCIDContent";
             this.CCIDContent.ReadOnly = true;
             this.CCIDContent.Size = new System.Drawing.Size(153, 21);
@@ -1005,7 +1001,7 @@ namespace FentaTor
             // CCIDLable
             // 
             this.CCIDLable.AutoSize = true;
-            this.CCIDLable.Location = new System.Drawing.Point(SaveUsartConfigAnswer, SaveAoConfigAnswer);
+            this.CCIDLable.Location = new System.Drawing.Point(15, 28);
             this.CCIDLable.Name = "CCIDLable";
             this.CCIDLable.Size = new System.Drawing.Size(47, 12);
             this.CCIDLable.TabIndex = 47;
@@ -1019,7 +1015,7 @@ namespace FentaTor
             this.groupBox5.Controls.Add(this.PasswordContent);
             this.groupBox5.Controls.Add(this.labelPassword);
             this.groupBox5.Controls.Add(this.UserContent);
-            this.groupBox5.Location = new System.Drawing.Point(SaveDiConfigAnswer, 1111);
+            this.groupBox5.Location = new System.Drawing.Point(13, 1111);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(790, 43);
             this.groupBox5.TabIndex = 51;
@@ -1102,7 +1098,7 @@ namespace FentaTor
             this.groupBox4.Controls.Add(this.label95);
             this.groupBox4.Controls.Add(this.Longitude);
             this.groupBox4.Controls.Add(this.LongitudeLabel);
-            this.groupBox4.Location = new System.Drawing.Point(SaveDiConfigAnswer, 589);
+            this.groupBox4.Location = new System.Drawing.Point(13, 589);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(790, 516);
             this.groupBox4.TabIndex = 48;
@@ -1117,7 +1113,7 @@ namespace FentaTor
             this.enableGPS.Items.AddRange(new object[] {
             "关闭GPS",
             "启用GPS"});
-            this.enableGPS.Location = new System.Drawing.Point(SaveDiConfigAnswer, 448);
+            this.enableGPS.Location = new System.Drawing.Point(13, 448);
             this.enableGPS.Name = "enableGPS";
             this.enableGPS.Size = new System.Drawing.Size(88, 20);
             this.enableGPS.TabIndex = 66;
@@ -1131,7 +1127,7 @@ namespace FentaTor
             this.button11.ForeColor = System.Drawing.SystemColors.Control;
             this.button11.Location = new System.Drawing.Point(486, 481);
             this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(63, UpdataBin);
+            this.button11.Size = new System.Drawing.Size(63, 22);
             this.button11.TabIndex = 47;
             this.button11.Text = "百度坐标";
             this.button11.UseVisualStyleBackColor = false;
@@ -1184,7 +1180,7 @@ namespace FentaTor
             // LongitudeLabel
             // 
             this.LongitudeLabel.AutoSize = true;
-            this.LongitudeLabel.Location = new System.Drawing.Point(SaveAiConfigAnswer, 485);
+            this.LongitudeLabel.Location = new System.Drawing.Point(14, 485);
             this.LongitudeLabel.Name = "LongitudeLabel";
             this.LongitudeLabel.Size = new System.Drawing.Size(29, 12);
             this.LongitudeLabel.TabIndex = 6;
@@ -1199,7 +1195,7 @@ namespace FentaTor
             this.getIDFormCloud.Controls.Add(this.SuperCPUID);
             this.getIDFormCloud.Controls.Add(this.label103);
             this.getIDFormCloud.Controls.Add(this.label105);
-            this.getIDFormCloud.Location = new System.Drawing.Point(SaveAiConfigAnswer, 1160);
+            this.getIDFormCloud.Location = new System.Drawing.Point(14, 1160);
             this.getIDFormCloud.Name = "getIDFormCloud";
             this.getIDFormCloud.Size = new System.Drawing.Size(790, 105);
             this.getIDFormCloud.TabIndex = 47;
@@ -1256,7 +1252,7 @@ namespace FentaTor
             this.SuperDevID.Location = new System.Drawing.Point(83, 66);
             this.SuperDevID.Name = "SuperDevID";
             this.SuperDevID.Size = new System.Drawing.Size(181, 21);
-            this.SuperDevID.TabIndex = GetHttpConfigAnswer;
+            this.SuperDevID.TabIndex = 11;
             this.SuperDevID.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // SuperCPUID
@@ -1271,7 +1267,7 @@ namespace FentaTor
             // label103
             // 
             this.label103.AutoSize = true;
-            this.label103.Location = new System.Drawing.Point(SaveMQTTConfigAnswer, 69);
+            this.label103.Location = new System.Drawing.Point(24, 69);
             this.label103.Name = "label103";
             this.label103.Size = new System.Drawing.Size(35, 12);
             this.label103.TabIndex = 8;
@@ -1280,7 +1276,7 @@ namespace FentaTor
             // label105
             // 
             this.label105.AutoSize = true;
-            this.label105.Location = new System.Drawing.Point(SaveMQTTConfigAnswer, 37);
+            this.label105.Location = new System.Drawing.Point(24, 37);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(35, 12);
             this.label105.TabIndex = 6;
@@ -1300,7 +1296,7 @@ namespace FentaTor
             this.groupBox2.Controls.Add(this.label100);
             this.groupBox2.Controls.Add(this.label99);
             this.groupBox2.Controls.Add(this.pictureBox11);
-            this.groupBox2.Location = new System.Drawing.Point(316, GetLogicConfigAnswer);
+            this.groupBox2.Location = new System.Drawing.Point(316, 18);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(487, 161);
             this.groupBox2.TabIndex = 46;
@@ -1316,7 +1312,7 @@ namespace FentaTor
             this.updateFromRemoteButton.ForeColor = System.Drawing.SystemColors.Control;
             this.updateFromRemoteButton.Location = new System.Drawing.Point(188, 103);
             this.updateFromRemoteButton.Name = "updateFromRemoteButton";
-            this.updateFromRemoteButton.Size = new System.Drawing.Size(72, UpdataBin);
+            this.updateFromRemoteButton.Size = new System.Drawing.Size(72, 22);
             this.updateFromRemoteButton.TabIndex = 50;
             this.updateFromRemoteButton.Text = "远程升级";
             this.updateFromRemoteButton.UseVisualStyleBackColor = false;
@@ -1341,7 +1337,7 @@ namespace FentaTor
             this.updateFromLocalButton.ForeColor = System.Drawing.SystemColors.Control;
             this.updateFromLocalButton.Location = new System.Drawing.Point(272, 103);
             this.updateFromLocalButton.Name = "updateFromLocalButton";
-            this.updateFromLocalButton.Size = new System.Drawing.Size(72, UpdataBin);
+            this.updateFromLocalButton.Size = new System.Drawing.Size(72, 22);
             this.updateFromLocalButton.TabIndex = 46;
             this.updateFromLocalButton.Text = "本地升级";
             this.updateFromLocalButton.UseVisualStyleBackColor = false;
@@ -1354,9 +1350,9 @@ namespace FentaTor
             this.reStart.FlatAppearance.BorderSize = 0;
             this.reStart.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.reStart.ForeColor = System.Drawing.SystemColors.Control;
-            this.reStart.Location = new System.Drawing.Point(GetHttpConfigAnswer, 103);
+            this.reStart.Location = new System.Drawing.Point(11, 103);
             this.reStart.Name = "reStart";
-            this.reStart.Size = new System.Drawing.Size(72, UpdataBin);
+            this.reStart.Size = new System.Drawing.Size(72, 22);
             this.reStart.TabIndex = 44;
             this.reStart.Text = "重启";
             this.reStart.UseVisualStyleBackColor = false;
@@ -1388,7 +1384,7 @@ namespace FentaTor
             this.reSet.ForeColor = System.Drawing.SystemColors.Control;
             this.reSet.Location = new System.Drawing.Point(98, 103);
             this.reSet.Name = "reSet";
-            this.reSet.Size = new System.Drawing.Size(72, UpdataBin);
+            this.reSet.Size = new System.Drawing.Size(72, 22);
             this.reSet.TabIndex = 38;
             this.reSet.Text = "复位";
             this.reSet.UseVisualStyleBackColor = false;
@@ -1398,9 +1394,9 @@ namespace FentaTor
             // 
             this.openBinFile.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.openBinFile.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.openBinFile.Location = new System.Drawing.Point(317, GetAoConfigAnswer);
+            this.openBinFile.Location = new System.Drawing.Point(317, 27);
             this.openBinFile.Name = "openBinFile";
-            this.openBinFile.Size = new System.Drawing.Size(SaveAoConfigAnswer, UpdataBin);
+            this.openBinFile.Size = new System.Drawing.Size(28, 22);
             this.openBinFile.TabIndex = 46;
             this.openBinFile.Text = "...";
             this.openBinFile.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -1437,7 +1433,7 @@ namespace FentaTor
             // 
             this.pictureBox11.BackgroundImage = picture.wechart;
             this.pictureBox11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox11.Location = new System.Drawing.Point(368, GetMQTTTopicConfigAnswer);
+            this.pictureBox11.Location = new System.Drawing.Point(368, 25);
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.Size = new System.Drawing.Size(100, 100);
             this.pictureBox11.TabIndex = 0;
@@ -1456,7 +1452,7 @@ namespace FentaTor
             this.groupBox1.Controls.Add(this.label98);
             this.groupBox1.Controls.Add(this.label97);
             this.groupBox1.Controls.Add(this.label96);
-            this.groupBox1.Location = new System.Drawing.Point(SaveDiConfigAnswer, GetLogicConfigAnswer);
+            this.groupBox1.Location = new System.Drawing.Point(13, 18);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(297, 161);
             this.groupBox1.TabIndex = 7;
@@ -1483,7 +1479,7 @@ namespace FentaTor
             // label104
             // 
             this.label104.AutoSize = true;
-            this.label104.Location = new System.Drawing.Point(SaveAiConfigAnswer, 124);
+            this.label104.Location = new System.Drawing.Point(14, 124);
             this.label104.Name = "label104";
             this.label104.Size = new System.Drawing.Size(53, 12);
             this.label104.TabIndex = 62;
@@ -1509,7 +1505,7 @@ namespace FentaTor
             // 
             // IDContent
             // 
-            this.IDContent.Location = new System.Drawing.Point(74, SaveMQTTTopicConfigAnswer);
+            this.IDContent.Location = new System.Drawing.Point(74, 26);
             this.IDContent.Name = "IDContent";
             this.IDContent.ReadOnly = true;
             this.IDContent.Size = new System.Drawing.Size(153, 21);
@@ -1519,7 +1515,7 @@ namespace FentaTor
             // label98
             // 
             this.label98.AutoSize = true;
-            this.label98.Location = new System.Drawing.Point(SaveAiConfigAnswer, 91);
+            this.label98.Location = new System.Drawing.Point(14, 91);
             this.label98.Name = "label98";
             this.label98.Size = new System.Drawing.Size(47, 12);
             this.label98.TabIndex = 2;
@@ -1528,7 +1524,7 @@ namespace FentaTor
             // label97
             // 
             this.label97.AutoSize = true;
-            this.label97.Location = new System.Drawing.Point(SaveMQTTConfigAnswer, 62);
+            this.label97.Location = new System.Drawing.Point(24, 62);
             this.label97.Name = "label97";
             this.label97.Size = new System.Drawing.Size(29, 12);
         }

@@ -33,7 +33,7 @@ namespace FentaTor
                 output[2] = 16;
                 output[3] = 38;
                 output[4] = 0;
-                output[5] = UpdataBin;
+                output[5] = 22;
                 crc = CRC_GetModbus16(output, 6);
                 output[6] = (byte)crc;
                 output[7] = (byte)(crc >> 8);
@@ -61,7 +61,7 @@ namespace FentaTor
                 output[2] = 16;
                 output[3] = 38;
                 output[4] = 0;
-                output[5] = UpdataBin;
+                output[5] = 22;
                 output[6] = 44;
 
                 //判断组模式格式是否正确
@@ -82,7 +82,7 @@ namespace FentaTor
                     MessageBox.Show("组ID中不允许有字母和数字以外的字符!");
                     return;
                 }
-                if (textBox1.Text.Length > DataViewFlag){
+                if (textBox1.Text.Length > 20){
                     MessageBox.Show("组ID长度不能大于20个字节");
                     return;
                 }
@@ -95,7 +95,7 @@ namespace FentaTor
                     MessageBox.Show("组密码中不允许有字母和数字以外的字符!");
                     return;
                 }
-                if (textBox2.Text.Length > DataViewFlag)
+                if (textBox2.Text.Length > 20)
                 {
                     MessageBox.Show("组密码长度不能大于20个字节");
                     return;
@@ -205,7 +205,7 @@ namespace FentaTor
                 }
                 else
                 {
-                    byte[] output = new byte[GetMQTTTopicConfigAnswer];
+                    byte[] output = new byte[25];
                     UInt16 crc = 0;
 
                     output[0] = DeviceAddr;
@@ -217,9 +217,9 @@ namespace FentaTor
                     output[6] = 16;
                     byte[] tmpDEVID = System.Text.Encoding.Default.GetBytes(SuperDevID.Text);
                     Buffer.BlockCopy(tmpDEVID, 0, output, 7, 16);
-                    crc = CRC_GetModbus16(output, GetMQTTConfigAnswer);
-                    output[GetMQTTConfigAnswer] = (byte)crc;
-                    output[SaveMQTTConfigAnswer] = (byte)(crc >> 8);
+                    crc = CRC_GetModbus16(output, 23);
+                    output[23] = (byte)crc;
+                    output[24] = (byte)(crc >> 8);
                     UsartSendCommand(output);
                 }
             }
@@ -266,10 +266,10 @@ namespace FentaTor
 
                 output[0] = DeviceAddr;
                 output[1] = 3;//命令
-                output[2] = SaveHttpConfigAnswer;
+                output[2] = 17;
                 output[3] = 16;
                 output[4] = 0;
-                output[5] = GetHeartConfigAnswer;
+                output[5] = 10;
                 crc = CRC_GetModbus16(output, 6);
                 output[6] = (byte)crc;
                 output[7] = (byte)(crc >> 8);
@@ -295,10 +295,10 @@ namespace FentaTor
 
                 output[0] = DeviceAddr;
                 output[1] = 3;//命令
-                output[2] = SaveHttpConfigAnswer;
-                output[3] = SaveMQTTTopicConfigAnswer;
+                output[2] = 17;
+                output[3] = 26;
                 output[4] = 0;
-                output[5] = DataViewFlag;
+                output[5] = 20;
                 crc = CRC_GetModbus16(output, 6);
                 output[6] = (byte)crc;
                 output[7] = (byte)(crc >> 8);
@@ -520,7 +520,7 @@ namespace FentaTor
 
                     output[0] = DeviceAddr;
                     output[1] = 3;//命令
-                    output[2] = SaveHttpConfigAnswer;
+                    output[2] = 17;
                     output[3] = 128;
                     output[4] = 0;
                     output[5] = (byte)1;
@@ -683,7 +683,7 @@ namespace FentaTor
         #region 保存密码
         private void savePassword_Click(object sender, EventArgs e)
         {
-            if (Encoding.Default.GetByteCount(SNContent.Text) >= DataViewFlag)
+            if (Encoding.Default.GetByteCount(SNContent.Text) >= 20)
             {
                 MessageBox.Show("密码长度需小于20位");
                 return;
@@ -695,16 +695,16 @@ namespace FentaTor
             output[0] = DeviceAddr;
             output[1] = 16;//命令
             output[2] = 16;
-            output[3] = SaveMQTTConfigAnswer;
+            output[3] = 24;
             output[4] = 0;
-            output[5] = GetHeartConfigAnswer;
-            output[6] = DataViewFlag;
+            output[5] = 10;
+            output[6] = 20;
             
             byte[] EthernetSN = Encoding.Default.GetBytes(SNContent.Text);
             Buffer.BlockCopy(EthernetSN, 0, output, 7, EthernetSN.Length);
-            crc = CRC_GetModbus16(output, GetAoConfigAnswer);
-            output[GetAoConfigAnswer] = (byte)crc;
-            output[SaveAoConfigAnswer] = (byte)(crc >> 8);
+            crc = CRC_GetModbus16(output, 27);
+            output[27] = (byte)crc;
+            output[28] = (byte)(crc >> 8);
             UsartSendCommand(output);
         }
         #endregion
@@ -760,7 +760,7 @@ namespace FentaTor
         {
             try
             {
-                byte[] output = new byte[SaveDiConfigAnswer];
+                byte[] output = new byte[13];
                 UInt16 crc = 0;
 
                 output[0] = DeviceAddr;

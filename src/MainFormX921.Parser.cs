@@ -389,7 +389,7 @@ namespace FentaTor
                     // Reply with a 20-byte payload for two analog outputs, 10 bytes each. The
                     // address byte of each is taken from the low byte only (offsets 10 and 20) and
                     // shown as hex. On success the chain goes to step 5, not to 28.
-                    case 27:
+                    case GetAoConfigAnswer:
                         if ((buff.Length == 25) && (buff[1] == 0x03) && (buff[2] == 20))
                         {
                             AO1Vol.Value = (decimal)(buff[3] * 256 + buff[4]);
@@ -664,12 +664,12 @@ namespace FentaTor
                             {
                                 regContent.Text = "";
                             }
-                            AnswerFlag = 10;
+                            AnswerFlag = GetHeartConfigAnswer;
                             timeConter = 0;
                         }
                         break;
                     // Step 10. Same 31-byte layout as step 9, but for the heartbeat.
-                    case 10:
+                    case GetHeartConfigAnswer:
                         // 获取联网心跳包配置
                         if ((buff.Length == 31) && (buff[1] == 0x03) && (buff[2] == 26))
                         {
@@ -708,11 +708,11 @@ namespace FentaTor
                             // and any other index ends the chain.
                             if (netMode.SelectedIndex == 2)
                             {
-                                AnswerFlag = 11;
+                                AnswerFlag = GetHttpConfigAnswer;
                             }
                             else if (netMode.SelectedIndex == 3)
                             {
-                                AnswerFlag = 23;
+                                AnswerFlag = GetMQTTConfigAnswer;
                             }
                             else
                             {
@@ -724,7 +724,7 @@ namespace FentaTor
                     // Step 11. A mode word, a 128-byte ASCII URL at offset 5, and an 80-byte ASCII
                     // key at offset 133. 5 + 128 + 80 = 213, leaving the last two bytes for the
                     // CRC.
-                    case 11:
+                    case GetHttpConfigAnswer:
                         // 获取联网HTTP配置
                         if ((buff.Length == 215) && (buff[1] == 0x03) && (buff[2] == 210))
                         {
@@ -760,7 +760,7 @@ namespace FentaTor
                     // Step 23. A 16-bit keep-alive, two bytes at offsets 5 and 6 that are not
                     // read, and three 60-byte ASCII fields at offsets 7, 67 and 127. CleanSession
                     // is always checked here, whatever the frame holds.
-                    case 23:
+                    case GetMQTTConfigAnswer:
                         // 获取联网MQTT配置
                         if ((buff.Length == 189) && (buff[1] == 0x03) && (buff[2] == 184))
                         {
@@ -778,13 +778,13 @@ namespace FentaTor
                             byte[] b3 = new byte[60];
                             Buffer.BlockCopy(buff, 127, b3, 0, 60);
                             PassWord.Text = Encoding.ASCII.GetString(b3);
-                            AnswerFlag = 25;
+                            AnswerFlag = GetMQTTTopicConfigAnswer;
                             timeConter = 0;
                         }
                         break;
                     // Step 25. Four 60-byte ASCII topic fields start at offset 3, which makes 243
                     // bytes of frame before the CRC. This is the last read step of the MQTT chain.
-                    case 25:
+                    case GetMQTTTopicConfigAnswer:
                         // 获取联网MQTT配置
                         if ((buff.Length == 245) && (buff[1] == 0x03) && (buff[2] == 240))
                         {
@@ -811,7 +811,7 @@ namespace FentaTor
                     // Save replies are 8-byte 0x10 echoes: start address high and low, then
                     // register count high and low. Only an exact echo of what was written stops
                     // saveConfigTimer and reports success.
-                    case 12:
+                    case SaveDoConfigAnswer:
                         // 读取输出保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 0 && buff[3] == 0x10 && buff[4] == 0 && buff[5] == DoCfgLenLo)
                         {
@@ -821,7 +821,7 @@ namespace FentaTor
                             richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n修改配置成功!");
                         }
                         break;
-                    case 13:
+                    case SaveDiConfigAnswer:
                         // 读取输入保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 1 && buff[3] == 0x10 && buff[4] == 0 && buff[5] == DiCfgLenLo)
                         {
@@ -831,7 +831,7 @@ namespace FentaTor
                             richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n修改配置成功!");
                         }
                         break;
-                    case 14:
+                    case SaveAiConfigAnswer:
                         // 电流输出保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 2 && buff[3] == 0x10 && buff[4] == 0 && buff[5] == AiCfgLenLo)
                         {
@@ -842,7 +842,7 @@ namespace FentaTor
                         }
                         break;
                     // Acknowledgement for the block at 0x0280, which is 10 registers long.
-                    case 28:
+                    case SaveAoConfigAnswer:
                         // 读取输出保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 2 && buff[3] == 0x80 && buff[4] == 0 && buff[5] == 10)
                         {
@@ -852,7 +852,7 @@ namespace FentaTor
                             richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n修改配置成功!");
                         }
                         break;
-                    case 15:
+                    case SaveUsartConfigAnswer:
                         // 读取HTTP保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 3 && buff[3] == 0x10 && buff[4] == 0 && buff[5] == 44)
                         {
@@ -873,14 +873,14 @@ namespace FentaTor
                             // because it decides which follow-up block is expected.
                             if (netMode.SelectedIndex == 2)//http
                             {
-                                AnswerFlag = 17;
+                                AnswerFlag = SaveHttpConfigAnswer;
                                 saveCfgTimeConter = 0;
                                 SaveCfgHttp();
                                 break;
                             }
                             else if (netMode.SelectedIndex == 3)//mqtt
                             {
-                                AnswerFlag = 24;
+                                AnswerFlag = SaveMQTTConfigAnswer;
                                 saveCfgTimeConter = 0;
                                 SaveCfgMqtt();
                                 break;
@@ -894,7 +894,7 @@ namespace FentaTor
                             }
                         }
                         break;
-                    case 17:
+                    case SaveHttpConfigAnswer:
                         // 读取MQTT保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 5 && buff[3] == 0x6f && buff[4] == 0 && buff[5] == 105)
                         {
@@ -906,16 +906,16 @@ namespace FentaTor
                         break;
                     // The MQTT save is done in two writes. This step acknowledges the first write
                     // and sends the topic block, and step 26 then acknowledges the topics.
-                    case 24:
+                    case SaveMQTTConfigAnswer:
                         // 读取MQTT topic 保存配置
                         if ((buff.Length == 8) && (buff[1] == 0x10) && buff[2] == 7 && buff[3] == 0x10 && buff[4] == 0x00 && buff[5] == 0x5c)
                         {
-                            AnswerFlag = 26;
+                            AnswerFlag = SaveMQTTTopicConfigAnswer;
                             saveCfgTimeConter = 0;
                             SaveCfgMqttTopic();
                         }
                         break;
-                    case 26:
+                    case SaveMQTTTopicConfigAnswer:
                         // 读取MQTT topic 保存配置
                         if ((buff.Length == 8) && (buff[1] == 0x10) && buff[2] == 7 && buff[3] == 0x6c && buff[4] == 0x00 && buff[5] == 0x78)
                         {
@@ -928,7 +928,7 @@ namespace FentaTor
                     // Step 18. Eight linkage rules of 12 bytes each: enable word, input type and
                     // address, output type and address, action, condition, and a 16-bit number.
                     // Rule n starts at offset 3 + 12 * (n - 1).
-                    case 18:
+                    case GetLogicConfigAnswer:
                         // 获取联动配置
                         if ((buff.Length == 101) && (buff[1] == 0x03) && (buff[2] == 96))
                         {
@@ -1759,7 +1759,7 @@ namespace FentaTor
                             timeConter = 0;
                         }
                         break;
-                    case 19:
+                    case SaveLogicConfigAnswer:
                         // 读取联动保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 6 && buff[3] == 0x10 && buff[4] == 0 && buff[5] == 48)
                         {
@@ -1772,7 +1772,7 @@ namespace FentaTor
                     // Step 20 is the live view. The reply is routed by its function code instead
                     // of by a step number, and AnswerFlag stays at 20, so every poll reply can be
                     // taken.
-                    case 20:
+                    case DataViewFlag:
                         switch (buff[1])
                         {
                             case 0x01:
@@ -2040,7 +2040,7 @@ namespace FentaTor
                     // Step 21 covers maintenance commands. Write echoes are matched on the exact
                     // register and value, and read replies are routed by TestGetFlag to show which
                     // read was sent.
-                    case 21:
+                    case DataTestFlag:
                         switch (buff[1])
                         {
                             case 0x10:

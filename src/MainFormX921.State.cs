@@ -22,7 +22,6 @@ namespace FentaTor
         public const byte SaveLogicConfigAnswer = 19;
         public const byte DataViewFlag = 20;
         public const byte DataTestFlag = 21;
-        public const byte UpdataBin = 22;
         public const byte GetMQTTConfigAnswer = 23;
         public const byte SaveMQTTConfigAnswer = 24;
         public const byte GetMQTTTopicConfigAnswer = 25;

@@ -572,10 +572,10 @@ namespace FentaTor
         {
             try
             {
-                // The number of registers read from 0x1010 is DataViewFlag, so the length of the
+                // 20 registers are read from 0x1010, so the length of the
                 // reply follows that field. TestGetFlag = 1 sends the reply to the ID/SN/version
                 // display.
-                byte[] data_PRO = new byte[8] { DeviceAddr, 0x03, 0x10, 0x10, 0x00, DataViewFlag, 0, 0 }; //前8个字节
+                byte[] data_PRO = new byte[8] { DeviceAddr, 0x03, 0x10, 0x10, 0x00, 20, 0, 0 }; //前8个字节
                 ushort check16;
 
                 check16 = CRC_GetModbus16(data_PRO, 6);

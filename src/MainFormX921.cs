@@ -152,15 +152,15 @@ namespace FentaTor
                         {
                             _txt = _txt.Insert(_txt.Length - 1, "0");
                         }
-                        // This works like the CRC send, but the two trailing bytes are the current
-                        // values of SaveDiConfigAnswer and GetHeartConfigAnswer, not a checksum.
+                        // This works like the CRC send, but the two trailing bytes are 13 and 10
+                        // (CR LF), not a checksum.
                         Byte[] _buf = new Byte[_txt.Length / 2 + 2];
                         for (int i = 0; i < _buf.Length - 2; i++)
                         {
                             _buf[i] = Convert.ToByte(_txt.Substring(i * 2, 2), 16);
                         }
-                        _buf[_buf.Length - 2] = SaveDiConfigAnswer;
-                        _buf[_buf.Length - 1] = GetHeartConfigAnswer;
+                        _buf[_buf.Length - 2] = 13;
+                        _buf[_buf.Length - 1] = 10;
                         UsartSendCommand(_buf);
                     }
                 }
@@ -169,8 +169,8 @@ namespace FentaTor
                     Byte[] _buf = System.Text.Encoding.Default.GetBytes(richTextBox2.Text);
                     Byte[] _SendBuf = new Byte[_buf.Length + 2];
                     System.Buffer.BlockCopy(_buf, 0, _SendBuf, 0, _buf.Length);
-                    _SendBuf[_SendBuf.Length - 2] = SaveDiConfigAnswer;
-                    _SendBuf[_SendBuf.Length - 1] = GetHeartConfigAnswer;
+                    _SendBuf[_SendBuf.Length - 2] = 13;
+                    _SendBuf[_SendBuf.Length - 1] = 10;
                     UsartSendCommand(_SendBuf);
                 }
             }
@@ -297,7 +297,7 @@ namespace FentaTor
                 {
                     setSeeButton.BackgroundImage = picture.button4Checked;
                     setPanelSee.BringToFront();
-                    AnswerFlag = 20;
+                    AnswerFlag = DataViewFlag;
                 }
                 else
                 {
@@ -319,7 +319,7 @@ namespace FentaTor
                 {
                     setTsetButton.BackgroundImage = picture.button5Checked;
                     setPanelTest.BringToFront();
-                    AnswerFlag = 21;
+                    AnswerFlag = DataTestFlag;
                 }
                 else
                 {
@@ -664,9 +664,9 @@ namespace FentaTor
                         // Each case builds an eight-byte Modbus read-holding-registers frame
                         // (function 0x03): the address, the start register high and low in bytes 2
                         // and 3, the register count high and low in bytes 4 and 5, then the CRC
-                        // low byte first. An AnswerFlag with no case here, such as 20 or 21 from
-                        // the page buttons, sends nothing, so the poll just counts up to the
-                        // timeout.
+                        // low byte first. An AnswerFlag with no case here, such as DataViewFlag or
+                        // DataTestFlag from the page buttons, sends nothing, so the poll just
+                        // counts up to the timeout.
                         switch (AnswerFlag)
                         {
                             // AnswerFlag 0 means every block has been answered, so the timer stops
@@ -699,7 +699,7 @@ namespace FentaTor
                                 SendBuf[7] = (byte)(crc >> 8);
                                 UsartSendCommand(SendBuf);
                                 break;
-                            case 27:
+                            case GetAoConfigAnswer:
                                 SendBuf[2] = 0x02;
                                 SendBuf[3] = 0x80;
                                 SendBuf[4] = 0x00;
@@ -766,7 +766,7 @@ namespace FentaTor
                                 UsartSendCommand(SendBuf);
                                 break;
 
-                            case 10:
+                            case GetHeartConfigAnswer:
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x62;
                                 SendBuf[4] = 0x00;
@@ -777,7 +777,7 @@ namespace FentaTor
                                 SendBuf[7] = (byte)(crc >> 8);
                                 UsartSendCommand(SendBuf);
                                 break;
-                            case 11:
+                            case GetHttpConfigAnswer:
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x6f;
                                 SendBuf[4] = 0x00;
@@ -788,7 +788,7 @@ namespace FentaTor
                                 SendBuf[7] = (byte)(crc >> 8);
                                 UsartSendCommand(SendBuf);
                                 break;
-                            case 18:
+                            case GetLogicConfigAnswer:
                                 SendBuf[2] = 0x06;
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
@@ -799,7 +799,7 @@ namespace FentaTor
                                 SendBuf[7] = (byte)(crc >> 8);
                                 UsartSendCommand(SendBuf);
                                 break;
-                            case 23:
+                            case GetMQTTConfigAnswer:
                                 SendBuf[2] = 0x07;
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
@@ -810,7 +810,7 @@ namespace FentaTor
                                 SendBuf[7] = (byte)(crc >> 8);
                                 UsartSendCommand(SendBuf);
                                 break;
-                            case 25:
+                            case GetMQTTTopicConfigAnswer:
                                 SendBuf[2] = 0x07;
                                 SendBuf[3] = 0x6c;
                                 SendBuf[4] = 0x00;
