@@ -53,15 +53,15 @@ namespace FentaTor
 
         private void MainFormX921_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The shared poll timer calls this form's theout: a later form must make its own.
+            // The shared poll timer calls this form's getConfigTimeOut: a later form must make its own.
             if (getConfigTimer != null)
             {
                 getConfigTimer.Enabled = false;
                 getConfigTimer = null;
             }
-            if (autoFlashTimer != null)
+            if (autoRefreshTimer != null)
             {
-                autoFlashTimer.Enabled = false;
+                autoRefreshTimer.Enabled = false;
             }
             if (getTCPLogTimer != null)
             {
@@ -87,7 +87,7 @@ namespace FentaTor
                 seeControlsDoubleBuffered();
                 testControlsInit();
                 testControlsDoubleBuffered();
-                ControlsEnadble();
+                ControlsEnable();
             }
             catch (Exception error)
             {
@@ -95,7 +95,7 @@ namespace FentaTor
             }
         }
 
-        private void ControlsEnadble()
+        private void ControlsEnable()
         {
             if (initForm.Model == "RENRIRIX4012" || initForm.Model == "RENRIRIX2012")
             {
@@ -106,7 +106,7 @@ namespace FentaTor
                 panel7.Parent.Controls.Remove(panel7);
                 panel8.Location = new Point(1, 45);
                 panel3.Size = new Size(801 + 5, 330);
-                setTsetButton.Location = new Point(122, -1);
+                setTestButton.Location = new Point(122, -1);
                 setVIPButton.Location = new Point(122 + 100, -1);
             }
             if (initForm.Model == "RENRIRIX4661" || initForm.Model == "RENRIRIX2661")
@@ -120,7 +120,7 @@ namespace FentaTor
                 panel8.Location = new Point(1, 45 + 135 + 260);
                 panel3.Size = new Size(806, 680);
                 setSeeButton.Location = new Point(122, -1);
-                setTsetButton.Location = new Point(222, -1);
+                setTestButton.Location = new Point(222, -1);
                 setVIPButton.Location = new Point(322, -1);
             }
             else if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
@@ -215,7 +215,7 @@ namespace FentaTor
             netAddr.Text = "203.0.113.10";
             netPort.Value = 55000;
             regPanel.BringToFront();
-            regTpye.SelectedIndex = 0;
+            regType.SelectedIndex = 0;
             regLocation.SelectedIndex = 0;
             regContType.SelectedIndex = 0;
             httpMode.SelectedIndex = 0;
@@ -281,10 +281,10 @@ namespace FentaTor
             usartStopBit.SelectedIndex = 0;
             usartDataBit.SelectedIndex = 0;
             usartParity.SelectedIndex = 0;
-            usartHeatTime1.Value = 10;
-            usartHeatTime2.Value = 10;
-            usartHeatTime3.Value = 10;
-            usartHeatTime4.Value = 10;
+            usartHeartTime1.Value = 10;
+            usartHeartTime2.Value = 10;
+            usartHeartTime3.Value = 10;
+            usartHeartTime4.Value = 10;
             usartHeartType1.SelectedIndex = 0;
             usartHeartType2.SelectedIndex = 0;
             usartHeartType3.SelectedIndex = 0;
@@ -404,12 +404,12 @@ namespace FentaTor
                 saveConfigTimer.Elapsed += saveCfgTimeOut;
                 saveConfigTimer.AutoReset = true;
                 saveConfigTimer.Enabled = true;
-                saveCfgTimeConter = 0;
+                saveCfgTimeCounter = 0;
             }
             else if (!(saveConfigTimer.Enabled))
             {
                 saveConfigTimer.Enabled = true;
-                saveCfgTimeConter = 0;
+                saveCfgTimeCounter = 0;
             }
         }
 
@@ -419,11 +419,11 @@ namespace FentaTor
             {
                 if (Interlocked.Exchange(ref inSaveCfgTimer, 1) == 0)
                 {
-                    saveCfgTimeConter++;
-                    if (saveCfgTimeConter > 20)
+                    saveCfgTimeCounter++;
+                    if (saveCfgTimeCounter > 20)
                     {
                         saveConfigTimer.Enabled = false;
-                        saveCfgTimeConter = 0;
+                        saveCfgTimeCounter = 0;
                         AnswerFlag = 0;
                         richTextBox1.Invoke(
                             new showData(changeRtbColor),

@@ -657,8 +657,8 @@ namespace FentaTor
                 int length = 0;
                 // Each port's heartbeat slot is 20 bytes: a 2-byte interval, a 2-byte length, and
                 // 16 data bytes. The slots for ports 2-4 start at 35, 55 and 75.
-                UartBuffer[15] = (byte)(((int)usartHeatTime1.Value) >> 8);
-                UartBuffer[16] = (byte)((int)usartHeatTime1.Value);
+                UartBuffer[15] = (byte)(((int)usartHeartTime1.Value) >> 8);
+                UartBuffer[16] = (byte)((int)usartHeartTime1.Value);
                 if (usartHeartType1.SelectedIndex == 1)
                 {
                     Text = AsciiStringToHexString(usartHeartText1.Text).Replace(" ", "");
@@ -686,8 +686,8 @@ namespace FentaTor
                 Text = null;
                 Compart = null;
                 length = 0;
-                UartBuffer[35] = (byte)(((int)usartHeatTime2.Value) >> 8);
-                UartBuffer[36] = (byte)((int)usartHeatTime2.Value);
+                UartBuffer[35] = (byte)(((int)usartHeartTime2.Value) >> 8);
+                UartBuffer[36] = (byte)((int)usartHeartTime2.Value);
                 if (usartHeartType2.SelectedIndex == 1)
                 {
                     Text = AsciiStringToHexString(usartHeartText2.Text).Replace(" ", "");
@@ -710,8 +710,8 @@ namespace FentaTor
                 Text = null;
                 Compart = null;
                 length = 0;
-                UartBuffer[55] = (byte)(((int)usartHeatTime3.Value) >> 8);
-                UartBuffer[56] = (byte)((int)usartHeatTime3.Value);
+                UartBuffer[55] = (byte)(((int)usartHeartTime3.Value) >> 8);
+                UartBuffer[56] = (byte)((int)usartHeartTime3.Value);
                 if (usartHeartType3.SelectedIndex == 1)
                 {
                     Text = AsciiStringToHexString(usartHeartText3.Text).Replace(" ", "");
@@ -734,8 +734,8 @@ namespace FentaTor
                 Text = null;
                 Compart = null;
                 length = 0;
-                UartBuffer[75] = (byte)(((int)usartHeatTime4.Value) >> 8);
-                UartBuffer[76] = (byte)((int)usartHeatTime4.Value);
+                UartBuffer[75] = (byte)(((int)usartHeartTime4.Value) >> 8);
+                UartBuffer[76] = (byte)((int)usartHeartTime4.Value);
                 if (usartHeartType4.SelectedIndex == 1)
                 {
                     Text = AsciiStringToHexString(usartHeartText4.Text).Replace(" ", "");

@@ -6,7 +6,7 @@ namespace FentaTor
         private System.Windows.Forms.RadioButton setBaseButton;
         private System.Windows.Forms.RadioButton setSeeButton;
         private System.Windows.Forms.RadioButton setLogicButton;
-        private System.Windows.Forms.RadioButton setTsetButton;
+        private System.Windows.Forms.RadioButton setTestButton;
         private System.Windows.Forms.Panel SetPanelBase;
         private System.Windows.Forms.Panel panel9;
         private System.Windows.Forms.Panel panel16;
@@ -40,7 +40,7 @@ namespace FentaTor
         private System.Windows.Forms.TextBox regContent;
         private System.Windows.Forms.ComboBox regLocation;
         private System.Windows.Forms.ComboBox regContType;
-        private System.Windows.Forms.ComboBox regTpye;
+        private System.Windows.Forms.ComboBox regType;
         private System.Windows.Forms.Label label51;
         private System.Windows.Forms.Label label49;
         private System.Windows.Forms.Label label50;
@@ -110,10 +110,10 @@ namespace FentaTor
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label42;
         private System.Windows.Forms.Label label43;
-        private System.Windows.Forms.NumericUpDown usartHeatTime1;
-        private System.Windows.Forms.NumericUpDown usartHeatTime2;
-        private System.Windows.Forms.NumericUpDown usartHeatTime3;
-        private System.Windows.Forms.NumericUpDown usartHeatTime4;
+        private System.Windows.Forms.NumericUpDown usartHeartTime1;
+        private System.Windows.Forms.NumericUpDown usartHeartTime2;
+        private System.Windows.Forms.NumericUpDown usartHeartTime3;
+        private System.Windows.Forms.NumericUpDown usartHeartTime4;
         private System.Windows.Forms.Label label44;
         private System.Windows.Forms.ComboBox usartHeartType2;
         private System.Windows.Forms.ComboBox usartHeartType3;
@@ -254,7 +254,7 @@ namespace FentaTor
         private System.Windows.Forms.Label label151;
         private System.Windows.Forms.Label version;
         private System.Windows.Forms.Label signal;
-        private System.Windows.Forms.PictureBox autoReflash;
+        private System.Windows.Forms.PictureBox autoRefresh;
         private System.Windows.Forms.Label label94;
         private System.Windows.Forms.Panel panel14;
         private System.Windows.Forms.PictureBox ai4Five;
@@ -354,7 +354,7 @@ namespace FentaTor
         private System.Windows.Forms.Label QCSQLabel;
         private System.Windows.Forms.Button getCCID;
         private System.Windows.Forms.TextBox CCIDContent;
-        private System.Windows.Forms.Label CCIDLable;
+        private System.Windows.Forms.Label CCIDLabel;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.Button confirmButton;
         private System.Windows.Forms.Button enInput;
@@ -371,7 +371,7 @@ namespace FentaTor
         private System.Windows.Forms.Label label95;
         private System.Windows.Forms.TextBox Longitude;
         private System.Windows.Forms.Label LongitudeLabel;
-        private System.Windows.Forms.GroupBox getIDFormCloud;
+        private System.Windows.Forms.GroupBox getIDFromCloud;
         private System.Windows.Forms.Button writeDEVID;
         private System.Windows.Forms.Button getDEVID;
         private System.Windows.Forms.Button getCPUID;
@@ -393,7 +393,7 @@ namespace FentaTor
         private System.Windows.Forms.Label label99;
         private System.Windows.Forms.PictureBox pictureBox11;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.ComboBox updataCombobox;
+        private System.Windows.Forms.ComboBox updateCombobox;
         private System.Windows.Forms.Label label104;
         private System.Windows.Forms.TextBox VERContent;
         private System.Windows.Forms.TextBox SNContent;

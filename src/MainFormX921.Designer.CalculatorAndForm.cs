@@ -219,7 +219,7 @@ namespace FentaTor
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1206, 659);
             this.Controls.Add(this.setVIPButton);
-            this.Controls.Add(this.setTsetButton);
+            this.Controls.Add(this.setTestButton);
             this.Controls.Add(this.setSeeButton);
             this.Controls.Add(this.setLogicButton);
             this.Controls.Add(this.setBaseButton);
@@ -273,10 +273,10 @@ namespace FentaTor
             this.panel8.PerformLayout();
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime4)).EndInit();
             this.panel7.ResumeLayout(false);
             this.panel7.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.aiReportTime)).EndInit();
@@ -329,7 +329,7 @@ namespace FentaTor
             this.panel18.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AO2OutValue)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AO1OutValue)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.autoReflash)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autoRefresh)).EndInit();
             this.panel14.ResumeLayout(false);
             this.panel14.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ai4Five)).EndInit();
@@ -393,8 +393,8 @@ namespace FentaTor
             this.groupBox5.PerformLayout();
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();
-            this.getIDFormCloud.ResumeLayout(false);
-            this.getIDFormCloud.PerformLayout();
+            this.getIDFromCloud.ResumeLayout(false);
+            this.getIDFromCloud.PerformLayout();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).EndInit();

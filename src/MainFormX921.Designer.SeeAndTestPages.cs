@@ -643,7 +643,7 @@ namespace FentaTor
             this.setPanelTest.Controls.Add(this.groupBox3);
             this.setPanelTest.Controls.Add(this.groupBox5);
             this.setPanelTest.Controls.Add(this.groupBox4);
-            this.setPanelTest.Controls.Add(this.getIDFormCloud);
+            this.setPanelTest.Controls.Add(this.getIDFromCloud);
             this.setPanelTest.Controls.Add(this.groupBox2);
             this.setPanelTest.Controls.Add(this.groupBox1);
             this.setPanelTest.Location = new System.Drawing.Point(13, 69);
@@ -865,7 +865,7 @@ namespace FentaTor
             this.groupBox3.Controls.Add(this.QCSQLabel);
             this.groupBox3.Controls.Add(this.getCCID);
             this.groupBox3.Controls.Add(this.CCIDContent);
-            this.groupBox3.Controls.Add(this.CCIDLable);
+            this.groupBox3.Controls.Add(this.CCIDLabel);
             this.groupBox3.Location = new System.Drawing.Point(13, 335);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(296, 238);
@@ -998,14 +998,14 @@ namespace FentaTor
             this.CCIDContent.TabIndex = 48;
             this.CCIDContent.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // CCIDLable
+            // CCIDLabel
             // 
-            this.CCIDLable.AutoSize = true;
-            this.CCIDLable.Location = new System.Drawing.Point(15, 28);
-            this.CCIDLable.Name = "CCIDLable";
-            this.CCIDLable.Size = new System.Drawing.Size(47, 12);
-            this.CCIDLable.TabIndex = 47;
-            this.CCIDLable.Text = "SIM卡号";
+            this.CCIDLabel.AutoSize = true;
+            this.CCIDLabel.Location = new System.Drawing.Point(15, 28);
+            this.CCIDLabel.Name = "CCIDLabel";
+            this.CCIDLabel.Size = new System.Drawing.Size(47, 12);
+            this.CCIDLabel.TabIndex = 47;
+            this.CCIDLabel.Text = "SIM卡号";
             // 
             // groupBox5
             // 
@@ -1186,21 +1186,21 @@ namespace FentaTor
             this.LongitudeLabel.TabIndex = 6;
             this.LongitudeLabel.Text = "经度";
             // 
-            // getIDFormCloud
+            // getIDFromCloud
             // 
-            this.getIDFormCloud.Controls.Add(this.writeDEVID);
-            this.getIDFormCloud.Controls.Add(this.getDEVID);
-            this.getIDFormCloud.Controls.Add(this.getCPUID);
-            this.getIDFormCloud.Controls.Add(this.SuperDevID);
-            this.getIDFormCloud.Controls.Add(this.SuperCPUID);
-            this.getIDFormCloud.Controls.Add(this.label103);
-            this.getIDFormCloud.Controls.Add(this.label105);
-            this.getIDFormCloud.Location = new System.Drawing.Point(14, 1160);
-            this.getIDFormCloud.Name = "getIDFormCloud";
-            this.getIDFormCloud.Size = new System.Drawing.Size(790, 105);
-            this.getIDFormCloud.TabIndex = 47;
-            this.getIDFormCloud.TabStop = false;
-            this.getIDFormCloud.Text = "ID设置-内部人员操作";
+            this.getIDFromCloud.Controls.Add(this.writeDEVID);
+            this.getIDFromCloud.Controls.Add(this.getDEVID);
+            this.getIDFromCloud.Controls.Add(this.getCPUID);
+            this.getIDFromCloud.Controls.Add(this.SuperDevID);
+            this.getIDFromCloud.Controls.Add(this.SuperCPUID);
+            this.getIDFromCloud.Controls.Add(this.label103);
+            this.getIDFromCloud.Controls.Add(this.label105);
+            this.getIDFromCloud.Location = new System.Drawing.Point(14, 1160);
+            this.getIDFromCloud.Name = "getIDFromCloud";
+            this.getIDFromCloud.Size = new System.Drawing.Size(790, 105);
+            this.getIDFromCloud.TabIndex = 47;
+            this.getIDFromCloud.TabStop = false;
+            this.getIDFromCloud.Text = "ID设置-内部人员操作";
             // 
             // writeDEVID
             // 
@@ -1442,7 +1442,7 @@ namespace FentaTor
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.saveUpdateMode);
-            this.groupBox1.Controls.Add(this.updataCombobox);
+            this.groupBox1.Controls.Add(this.updateCombobox);
             this.groupBox1.Controls.Add(this.label104);
             this.groupBox1.Controls.Add(this.savePassword);
             this.groupBox1.Controls.Add(this.getID);
@@ -1459,22 +1459,22 @@ namespace FentaTor
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "设备信息";
             // 
-            // updataCombobox
+            // updateCombobox
             // 
-            this.updataCombobox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.updataCombobox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.updataCombobox.FormattingEnabled = true;
-            this.updataCombobox.Items.AddRange(new object[] {
+            this.updateCombobox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.updateCombobox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.updateCombobox.FormattingEnabled = true;
+            this.updateCombobox.Items.AddRange(new object[] {
             "4GLTE  MODBUS-RTU",
             "4GLTE  MODBUS-TCP",
             "RS485  MODBUS-RTU",
             "RS485  MODBUS-TCP",
             "BOTH   MODBUS-RTU",
             "BOTH   MODBUS-TCP"});
-            this.updataCombobox.Location = new System.Drawing.Point(74, 122);
-            this.updataCombobox.Name = "updataCombobox";
-            this.updataCombobox.Size = new System.Drawing.Size(153, 20);
-            this.updataCombobox.TabIndex = 63;
+            this.updateCombobox.Location = new System.Drawing.Point(74, 122);
+            this.updateCombobox.Name = "updateCombobox";
+            this.updateCombobox.Size = new System.Drawing.Size(153, 20);
+            this.updateCombobox.TabIndex = 63;
             // 
             // label104
             // 

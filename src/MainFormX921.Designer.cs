@@ -11,7 +11,7 @@ namespace FentaTor
             this.setBaseButton = new System.Windows.Forms.RadioButton();
             this.setSeeButton = new System.Windows.Forms.RadioButton();
             this.setLogicButton = new System.Windows.Forms.RadioButton();
-            this.setTsetButton = new System.Windows.Forms.RadioButton();
+            this.setTestButton = new System.Windows.Forms.RadioButton();
             this.SetPanelBase = new System.Windows.Forms.Panel();
             this.panel9 = new System.Windows.Forms.Panel();
             this.panel16 = new System.Windows.Forms.Panel();
@@ -45,7 +45,7 @@ namespace FentaTor
             this.regContent = new System.Windows.Forms.TextBox();
             this.regLocation = new System.Windows.Forms.ComboBox();
             this.regContType = new System.Windows.Forms.ComboBox();
-            this.regTpye = new System.Windows.Forms.ComboBox();
+            this.regType = new System.Windows.Forms.ComboBox();
             this.label51 = new System.Windows.Forms.Label();
             this.label49 = new System.Windows.Forms.Label();
             this.label50 = new System.Windows.Forms.Label();
@@ -115,10 +115,10 @@ namespace FentaTor
             this.label41 = new System.Windows.Forms.Label();
             this.label42 = new System.Windows.Forms.Label();
             this.label43 = new System.Windows.Forms.Label();
-            this.usartHeatTime1 = new System.Windows.Forms.NumericUpDown();
-            this.usartHeatTime2 = new System.Windows.Forms.NumericUpDown();
-            this.usartHeatTime3 = new System.Windows.Forms.NumericUpDown();
-            this.usartHeatTime4 = new System.Windows.Forms.NumericUpDown();
+            this.usartHeartTime1 = new System.Windows.Forms.NumericUpDown();
+            this.usartHeartTime2 = new System.Windows.Forms.NumericUpDown();
+            this.usartHeartTime3 = new System.Windows.Forms.NumericUpDown();
+            this.usartHeartTime4 = new System.Windows.Forms.NumericUpDown();
             this.label44 = new System.Windows.Forms.Label();
             this.usartHeartType2 = new System.Windows.Forms.ComboBox();
             this.usartHeartType3 = new System.Windows.Forms.ComboBox();
@@ -259,7 +259,7 @@ namespace FentaTor
             this.label151 = new System.Windows.Forms.Label();
             this.version = new System.Windows.Forms.Label();
             this.signal = new System.Windows.Forms.Label();
-            this.autoReflash = new System.Windows.Forms.PictureBox();
+            this.autoRefresh = new System.Windows.Forms.PictureBox();
             this.label94 = new System.Windows.Forms.Label();
             this.panel14 = new System.Windows.Forms.Panel();
             this.ai4Five = new System.Windows.Forms.PictureBox();
@@ -359,7 +359,7 @@ namespace FentaTor
             this.QCSQLabel = new System.Windows.Forms.Label();
             this.getCCID = new System.Windows.Forms.Button();
             this.CCIDContent = new System.Windows.Forms.TextBox();
-            this.CCIDLable = new System.Windows.Forms.Label();
+            this.CCIDLabel = new System.Windows.Forms.Label();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.confirmButton = new System.Windows.Forms.Button();
             this.enInput = new System.Windows.Forms.Button();
@@ -376,7 +376,7 @@ namespace FentaTor
             this.label95 = new System.Windows.Forms.Label();
             this.Longitude = new System.Windows.Forms.TextBox();
             this.LongitudeLabel = new System.Windows.Forms.Label();
-            this.getIDFormCloud = new System.Windows.Forms.GroupBox();
+            this.getIDFromCloud = new System.Windows.Forms.GroupBox();
             this.writeDEVID = new System.Windows.Forms.Button();
             this.getDEVID = new System.Windows.Forms.Button();
             this.getCPUID = new System.Windows.Forms.Button();
@@ -398,7 +398,7 @@ namespace FentaTor
             this.label99 = new System.Windows.Forms.Label();
             this.pictureBox11 = new System.Windows.Forms.PictureBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.updataCombobox = new System.Windows.Forms.ComboBox();
+            this.updateCombobox = new System.Windows.Forms.ComboBox();
             this.label104 = new System.Windows.Forms.Label();
             this.VERContent = new System.Windows.Forms.TextBox();
             this.SNContent = new System.Windows.Forms.TextBox();
@@ -545,10 +545,10 @@ namespace FentaTor
             ((System.ComponentModel.ISupportInitialize)(this.AO1Vol)).BeginInit();
             this.panel8.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.usartHeatTime4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.usartHeartTime4)).BeginInit();
             this.panel7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.aiReportTime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
@@ -592,7 +592,7 @@ namespace FentaTor
             this.panel18.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AO2OutValue)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AO1OutValue)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.autoReflash)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autoRefresh)).BeginInit();
             this.panel14.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ai4Five)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ai4Four)).BeginInit();
@@ -648,7 +648,7 @@ namespace FentaTor
             ((System.ComponentModel.ISupportInitialize)(this.QCSQ4G)).BeginInit();
             this.groupBox5.SuspendLayout();
             this.groupBox4.SuspendLayout();
-            this.getIDFormCloud.SuspendLayout();
+            this.getIDFromCloud.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -745,22 +745,22 @@ namespace FentaTor
             this.setLogicButton.UseVisualStyleBackColor = false;
             this.setLogicButton.CheckedChanged += new System.EventHandler(this.setLogicButton_CheckedChanged);
             // 
-            // setTsetButton
+            // setTestButton
             // 
-            this.setTsetButton.Appearance = System.Windows.Forms.Appearance.Button;
-            this.setTsetButton.BackColor = System.Drawing.Color.Transparent;
-            this.setTsetButton.BackgroundImage = global::FentaTor.picture.button5NoChecked;
-            this.setTsetButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.setTsetButton.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.setTsetButton.Cursor = System.Windows.Forms.Cursors.Default;
-            this.setTsetButton.FlatAppearance.BorderSize = 0;
-            this.setTsetButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.setTsetButton.Location = new System.Drawing.Point(322, 5 - 6);
-            this.setTsetButton.Name = "setTsetButton";
-            this.setTsetButton.Size = new System.Drawing.Size(100, 70);
-            this.setTsetButton.TabIndex = 3;
-            this.setTsetButton.UseVisualStyleBackColor = false;
-            this.setTsetButton.CheckedChanged += new System.EventHandler(this.setTsetButton_CheckedChanged);
+            this.setTestButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.setTestButton.BackColor = System.Drawing.Color.Transparent;
+            this.setTestButton.BackgroundImage = global::FentaTor.picture.button5NoChecked;
+            this.setTestButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.setTestButton.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.setTestButton.Cursor = System.Windows.Forms.Cursors.Default;
+            this.setTestButton.FlatAppearance.BorderSize = 0;
+            this.setTestButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.setTestButton.Location = new System.Drawing.Point(322, 5 - 6);
+            this.setTestButton.Name = "setTestButton";
+            this.setTestButton.Size = new System.Drawing.Size(100, 70);
+            this.setTestButton.TabIndex = 3;
+            this.setTestButton.UseVisualStyleBackColor = false;
+            this.setTestButton.CheckedChanged += new System.EventHandler(this.setTestButton_CheckedChanged);
             // 
             // SetPanelBase
             // 
@@ -1081,7 +1081,7 @@ namespace FentaTor
             this.regPanel.Controls.Add(this.regContent);
             this.regPanel.Controls.Add(this.regLocation);
             this.regPanel.Controls.Add(this.regContType);
-            this.regPanel.Controls.Add(this.regTpye);
+            this.regPanel.Controls.Add(this.regType);
             this.regPanel.Controls.Add(this.label51);
             this.regPanel.Controls.Add(this.label49);
             this.regPanel.Controls.Add(this.label50);
@@ -1127,21 +1127,21 @@ namespace FentaTor
             this.regContType.TabIndex = 77;
             this.regContType.SelectedIndexChanged += new System.EventHandler(this.regContType_SelectedIndexChanged);
             // 
-            // regTpye
+            // regType
             // 
-            this.regTpye.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.regTpye.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.regTpye.FormattingEnabled = true;
-            this.regTpye.Items.AddRange(new object[] {
+            this.regType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.regType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.regType.FormattingEnabled = true;
+            this.regType.Items.AddRange(new object[] {
             "云转发",
             "自定义注册包",
             "ID注册包",
             "CCID注册包",
             "关闭注册包"});
-            this.regTpye.Location = new System.Drawing.Point(128, 11);
-            this.regTpye.Name = "regTpye";
-            this.regTpye.Size = new System.Drawing.Size(101, 20);
-            this.regTpye.TabIndex = 39;
+            this.regType.Location = new System.Drawing.Point(128, 11);
+            this.regType.Name = "regType";
+            this.regType.Size = new System.Drawing.Size(101, 20);
+            this.regType.TabIndex = 39;
             // 
             // label51
             // 

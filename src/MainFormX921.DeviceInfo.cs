@@ -142,7 +142,7 @@ namespace FentaTor
                 PasswordContent.Visible = false;
                 confirmButton.Visible = false;
 
-                getIDFormCloud.Visible = false;
+                getIDFromCloud.Visible = false;
             }
         }
         #endregion
@@ -153,8 +153,8 @@ namespace FentaTor
             try
             {
                 if (UserContent.Text == ConfigurationManager.AppSettings["AdminUser"] && PasswordContent.Text == ConfigurationManager.AppSettings["AdminPassword"]){
-                    getIDFormCloud.Visible = true;
-                    getIDFormCloud.Focus();
+                    getIDFromCloud.Visible = true;
+                    getIDFromCloud.Focus();
                     richTextBox1.Invoke(new showData(changeRtbColor), new object[] { defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff") });
                     richTextBox1.Invoke(new showData(changeRtbColor), new object[] { noteColor,"\n成功进入管理员权限!非官方人员禁止操作!"});
                 }
@@ -720,7 +720,7 @@ namespace FentaTor
             output[2] = 16;
             output[3] = 35;
             output[4] = 0;
-            output[5] = (byte)(updataCombobox.SelectedIndex + 1);
+            output[5] = (byte)(updateCombobox.SelectedIndex + 1);
             crc = CRC_GetModbus16(output, 6);
             output[6] = (byte)crc;
             output[7] = (byte)(crc >> 8);

@@ -625,18 +625,18 @@ namespace FentaTor
 					// Ticks every 50 ms and repeats while enabled. With no SynchronizingObject
 					// set, Elapsed fires on a thread-pool thread, not the UI thread.
 					MainFormX921.getConfigTimer = new System.Timers.Timer(50.0);
-					MainFormX921.getConfigTimer.Elapsed += this.theout;
+					MainFormX921.getConfigTimer.Elapsed += this.getConfigTimeOut;
 					MainFormX921.getConfigTimer.AutoReset = true;
 					MainFormX921.getConfigTimer.Enabled = true;
 					// Counts ticks from this start. At 50 ms per tick, 20 ticks are one second.
-					MainFormX921.timeConter = 0;
+					MainFormX921.timeCounter = 0;
 				}
 				else if (!MainFormX921.getConfigTimer.Enabled)
 				{
 					// Restarts a stopped timer with a fresh count instead of building a second
 					// timer.
 					MainFormX921.getConfigTimer.Enabled = true;
-					MainFormX921.timeConter = 0;
+					MainFormX921.timeCounter = 0;
 				}
 			}
 			catch (Exception ex)

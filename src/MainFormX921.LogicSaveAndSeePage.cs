@@ -16,7 +16,7 @@ namespace FentaTor
     /// </summary>
     public partial class MainFormX921 : System.Windows.Forms.Form
     {
-        #region 1.2	X921LogicConfig
+        #region X921LogicConfig
 
         /// <summary>
         /// Sends all eight logic rules in one Modbus "write multiple registers" (0x10) frame. It
@@ -472,7 +472,7 @@ namespace FentaTor
             }
         }
         #endregion
-        #region 1.5	控制面板   X921
+        #region 控制面板 X921
         /// <summary>
         /// Models RENRIRIX4661 and RENRIRIX2661 hide the auto-refresh control and panels 12 and 13,
         /// and move panels 18 and 14 into the freed space. All other models keep those panels but
@@ -482,7 +482,7 @@ namespace FentaTor
         {
             if (initForm.Model == "RENRIRIX4661" || initForm.Model == "RENRIRIX2661")
             {
-                autoReflash.Visible = false;
+                autoRefresh.Visible = false;
                 label94.Visible = false;
                 panel12.Visible = false;
                 panel13.Visible = false;
@@ -1037,36 +1037,36 @@ namespace FentaTor
         /// Toggles auto-refresh. The timer is created once on first use and afterwards only enabled
         /// or disabled, so the Elapsed handler is attached only once.
         /// </summary>
-        private void autoReflash_Click(object sender, EventArgs e)
+        private void autoRefresh_Click(object sender, EventArgs e)
         {
             try
             {
-                if (reflashButton == false)
+                if (refreshButton == false)
                 {
-                    reflashButton = true;
-                    autoReflash.BackgroundImage = picture.FLASHON;
-                    if (autoFlashTimer == null)
+                    refreshButton = true;
+                    autoRefresh.BackgroundImage = picture.FLASHON;
+                    if (autoRefreshTimer == null)
                     {
                         // Fires every 1000 ms and repeats because AutoReset is true.
                         // System.Timers.Timer raises Elapsed on a thread-pool thread, so
-                        // autoFlashTimeOut does not run on the UI thread.
-                        autoFlashTimer = new System.Timers.Timer(1000);
-                        autoFlashTimer.Elapsed += new System.Timers.ElapsedEventHandler(autoFlashTimeOut);
-                        autoFlashTimer.AutoReset = true;
-                        autoFlashTimer.Enabled = true;
+                        // autoRefreshTimeOut does not run on the UI thread.
+                        autoRefreshTimer = new System.Timers.Timer(1000);
+                        autoRefreshTimer.Elapsed += new System.Timers.ElapsedEventHandler(autoRefreshTimeOut);
+                        autoRefreshTimer.AutoReset = true;
+                        autoRefreshTimer.Enabled = true;
                     }
-                    else if (autoFlashTimer.Enabled == false)
+                    else if (autoRefreshTimer.Enabled == false)
                     {
-                        autoFlashTimer.Enabled = true;
+                        autoRefreshTimer.Enabled = true;
                     }
                 }
                 else
                 {
                     // Turning off only disables the timer and keeps it for reuse. An Elapsed call
                     // that is already running can still finish after this point.
-                    autoReflash.BackgroundImage = picture.FLASHOFF;
-                    autoFlashTimer.Enabled = false;
-                    reflashButton = false;
+                    autoRefresh.BackgroundImage = picture.FLASHOFF;
+                    autoRefreshTimer.Enabled = false;
+                    refreshButton = false;
                 }
             }
             catch (System.Exception ex)

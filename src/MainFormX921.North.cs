@@ -34,7 +34,7 @@ namespace FentaTor
                 CopyNetText(netAddr.Text, netBuffer, 75, 66);
                 netBuffer[141] = (byte)((int)netPort.Value >> 8);
                 netBuffer[142] = (byte)((int)netPort.Value);
-                netBuffer[144] = (byte)(regTpye.SelectedIndex == 4 ? 15 : regTpye.SelectedIndex + 1);
+                netBuffer[144] = (byte)(regType.SelectedIndex == 4 ? 15 : regType.SelectedIndex + 1);
                 netBuffer[146] = (byte)(regLocation.SelectedIndex + 1);
                 CopyNetContent(regContent.Text, regContType.SelectedIndex, netBuffer, 147);
                 netBuffer[170] = (byte)(heartType.SelectedIndex + 1);

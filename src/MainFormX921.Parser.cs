@@ -40,7 +40,7 @@ namespace FentaTor
                 // binary replies.
                 if (buff[0] == '{' && buff[1] == '"' && buff[2] == 'f')
                 {
-                    updataHandle(Encoding.ASCII.GetString(buff));
+                    updateHandle(Encoding.ASCII.GetString(buff));
                     return;
                 }
                 // Everything past this point is a binary frame: address byte, function code,
@@ -80,7 +80,7 @@ namespace FentaTor
                         }
                         break;
                     // First step of the read-all chain. On success it moves to step 4 and clears
-                    // timeConter. The later steps go 5, 6, 7, 8, 9, 10, then 11 or 23 (then 25),
+                    // timeCounter. The later steps go 5, 6, 7, 8, 9, 10, then 11 or 23 (then 25),
                     // or stop at 0.
                     case 3:
                         // 获取实时上报
@@ -128,7 +128,7 @@ namespace FentaTor
                             if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 4;
-                                timeConter = 0;
+                                timeCounter = 0;
                                 break;
                             }
                             else
@@ -139,7 +139,7 @@ namespace FentaTor
                                 do4KeepDelay.Value = buff[13] * 256 + buff[14];
 
                                 AnswerFlag = 4;
-                                timeConter = 0;
+                                timeCounter = 0;
                             }
                         }
                         break;
@@ -221,7 +221,7 @@ namespace FentaTor
                             if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 5;
-                                timeConter = 0;
+                                timeCounter = 0;
                                 break;
                             }
                             int k = buff[85] * 256 + buff[86];
@@ -265,7 +265,7 @@ namespace FentaTor
                                 DI4LowCmd.Text = "";
                             }
                             AnswerFlag = 5;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 5. It reads the report flag and interval, then four analog channels at
@@ -320,7 +320,7 @@ namespace FentaTor
                             if ((initForm.Model == "RENRIRIX4931") || (initForm.Model == "RENRIRIX2931"))
                             {
                                 AnswerFlag = 6;
-                                timeConter = 0;
+                                timeCounter = 0;
                                 break;
                             }
                             ai2K.Value = (decimal)(buff[17] * 256 + buff[18]);
@@ -383,7 +383,7 @@ namespace FentaTor
                             ai4Min.Value = (decimal)(buff[43] * 256 + buff[44]);
                             ai4Max.Value = (decimal)(buff[45] * 256 + buff[46]);
                             AnswerFlag = 6;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Reply with a 20-byte payload for two analog outputs, 10 bytes each. The
@@ -404,7 +404,7 @@ namespace FentaTor
                             AO2_Addr.Text = Convert.ToString(buff[20], 16);
                             AO_Inreg_2.Value = (decimal)(buff[21] * 256 + buff[22]);
                             AnswerFlag = 5;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 6. Serial port settings, then four heartbeat entries at a stride of 20
@@ -487,7 +487,7 @@ namespace FentaTor
 
                                 return;
                             }
-                            usartHeatTime1.Value = (decimal)(buff[11] * 256 + buff[12]);
+                            usartHeartTime1.Value = (decimal)(buff[11] * 256 + buff[12]);
                             // Length of the heartbeat 1 content, read from offset 15. The next
                             // entries use length/data at 33/35, 53/55 and 73/75.
                             int i = buff[13] * 256 + buff[14];
@@ -501,7 +501,7 @@ namespace FentaTor
                             {
                                 usartHeartText1.Text = "";
                             }
-                            usartHeatTime2.Value = (decimal)(buff[31] * 256 + buff[32]);
+                            usartHeartTime2.Value = (decimal)(buff[31] * 256 + buff[32]);
                             int j = buff[33] * 256 + buff[34];
                             if (j > 0)
                             {
@@ -513,7 +513,7 @@ namespace FentaTor
                             {
                                 usartHeartText2.Text = "";
                             }
-                            usartHeatTime3.Value = (decimal)(buff[51] * 256 + buff[52]);
+                            usartHeartTime3.Value = (decimal)(buff[51] * 256 + buff[52]);
                             int k = buff[53] * 256 + buff[54];
                             if (k > 0)
                             {
@@ -525,7 +525,7 @@ namespace FentaTor
                             {
                                 usartHeartText3.Text = "";
                             }
-                            usartHeatTime4.Value = (decimal)(buff[71] * 256 + buff[72]);
+                            usartHeartTime4.Value = (decimal)(buff[71] * 256 + buff[72]);
                             int l = buff[73] * 256 + buff[74];
                             if (l > 0)
                             {
@@ -538,7 +538,7 @@ namespace FentaTor
                                 usartHeartText4.Text = "";
                             }
                             AnswerFlag = 7;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 7. There are three 22-byte ASCII fields at offsets 3, 25 and 47. One
@@ -558,7 +558,7 @@ namespace FentaTor
                             apnPassword.Text = Encoding.ASCII.GetString(b);
 
                             AnswerFlag = 8;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 8. A mode word, a 66-byte ASCII address, and a 16-bit port at offset
@@ -600,7 +600,7 @@ namespace FentaTor
 
                             netPort.Value = buff[71] * 256 + buff[72];
                             AnswerFlag = 9;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 9. Registration type, location, and content with a length prefix. Type
@@ -611,23 +611,23 @@ namespace FentaTor
                         {
                             if ((buff[3] == 0) && (buff[4] == 1))
                             {
-                                regTpye.SelectedIndex = 0;
+                                regType.SelectedIndex = 0;
                             }
                             else if ((buff[3] == 0) && (buff[4] == 2))
                             {
-                                regTpye.SelectedIndex = 1;
+                                regType.SelectedIndex = 1;
                             }
                             else if ((buff[3] == 0) && (buff[4] == 3))
                             {
-                                regTpye.SelectedIndex = 2;
+                                regType.SelectedIndex = 2;
                             }
                             else if ((buff[3] == 0) && (buff[4] == 4))
                             {
-                                regTpye.SelectedIndex = 3;
+                                regType.SelectedIndex = 3;
                             }
                             else if ((buff[3] == 0) && (buff[4] == 15))
                             {
-                                regTpye.SelectedIndex = 4;
+                                regType.SelectedIndex = 4;
                             }
                             else
                             {
@@ -665,7 +665,7 @@ namespace FentaTor
                                 regContent.Text = "";
                             }
                             AnswerFlag = GetHeartConfigAnswer;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 10. Same 31-byte layout as step 9, but for the heartbeat.
@@ -718,7 +718,7 @@ namespace FentaTor
                             {
                                 AnswerFlag = 0;
                             }
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 11. A mode word, a 128-byte ASCII URL at offset 5, and an 80-byte ASCII
@@ -754,7 +754,7 @@ namespace FentaTor
 
                             httpKey.Text = Encoding.ASCII.GetString(bKey);
                             AnswerFlag = 0;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 23. A 16-bit keep-alive, two bytes at offsets 5 and 6 that are not
@@ -779,7 +779,7 @@ namespace FentaTor
                             Buffer.BlockCopy(buff, 127, b3, 0, 60);
                             PassWord.Text = Encoding.ASCII.GetString(b3);
                             AnswerFlag = GetMQTTTopicConfigAnswer;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     // Step 25. Four 60-byte ASCII topic fields start at offset 3, which makes 243
@@ -804,7 +804,7 @@ namespace FentaTor
                             Buffer.BlockCopy(buff, 183, b4, 0, 60);
                             PubTopic2.Text = Encoding.ASCII.GetString(b4);
                             AnswerFlag = 0;
-                            timeConter = 0;
+                            timeCounter = 0;
 
                         }
                         break;
@@ -864,7 +864,7 @@ namespace FentaTor
                         break;
                     // Acknowledgement for the network block. In HTTP or MQTT mode a second write
                     // is sent straight away. saveConfigTimer keeps running, and only
-                    // saveCfgTimeConter is reset, so the timeout covers the whole chain.
+                    // saveCfgTimeCounter is reset, so the timeout covers the whole chain.
                     case 16:
                         // 读取NET保存配置
                         if ((buff.Length == 8) && buff[1] == 0x10 && buff[2] == 5 && buff[3] == 0x11 && buff[4] == 0 && buff[5] == 94)
@@ -874,14 +874,14 @@ namespace FentaTor
                             if (netMode.SelectedIndex == 2)//http
                             {
                                 AnswerFlag = SaveHttpConfigAnswer;
-                                saveCfgTimeConter = 0;
+                                saveCfgTimeCounter = 0;
                                 SaveCfgHttp();
                                 break;
                             }
                             else if (netMode.SelectedIndex == 3)//mqtt
                             {
                                 AnswerFlag = SaveMQTTConfigAnswer;
-                                saveCfgTimeConter = 0;
+                                saveCfgTimeCounter = 0;
                                 SaveCfgMqtt();
                                 break;
                             }
@@ -911,7 +911,7 @@ namespace FentaTor
                         if ((buff.Length == 8) && (buff[1] == 0x10) && buff[2] == 7 && buff[3] == 0x10 && buff[4] == 0x00 && buff[5] == 0x5c)
                         {
                             AnswerFlag = SaveMQTTTopicConfigAnswer;
-                            saveCfgTimeConter = 0;
+                            saveCfgTimeCounter = 0;
                             SaveCfgMqttTopic();
                         }
                         break;
@@ -1756,7 +1756,7 @@ namespace FentaTor
                             // This step is not part of the read-all chain, so it ends at 0 instead
                             // of moving on.
                             AnswerFlag = 0;
-                            timeConter = 0;
+                            timeCounter = 0;
                         }
                         break;
                     case SaveLogicConfigAnswer:
@@ -2100,7 +2100,7 @@ namespace FentaTor
                                         richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n成功退出超级串口模式");
                                         button6.Text = "打开";
                                     }
-                                    else if ((buff[2] == 0x10) && (buff[3] == 0x23) && (buff[4] == 0x00) && (buff[5] == updataCombobox.SelectedIndex + 1))
+                                    else if ((buff[2] == 0x10) && (buff[3] == 0x23) && (buff[4] == 0x00) && (buff[5] == updateCombobox.SelectedIndex + 1))
                                     {
                                         richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                                         richTextBox1.Invoke(new showData(changeRtbColor), noteColor, "\n上报方式写入成功!");
@@ -2134,7 +2134,7 @@ namespace FentaTor
                                             // and buff[42] is a report mode code starting at 1,
                                             // which is turned into a list index.
                                             VERContent.Text = (buff[39] * 256 + buff[40]).ToString();
-                                            updataCombobox.SelectedIndex = buff[42] - 1;
+                                            updateCombobox.SelectedIndex = buff[42] - 1;
                                         }
                                         break;
                                     case 0x02:

@@ -32,16 +32,16 @@ namespace FentaTor
         #endregion
 
         public static byte AnswerFlag = 0;
-        public static int timeConter = 0;
+        public static int timeCounter = 0;
         public static System.Timers.Timer getConfigTimer = null;
         private System.Timers.Timer saveConfigTimer = null;
-        private System.Timers.Timer autoFlashTimer = null;
+        private System.Timers.Timer autoRefreshTimer = null;
         private System.Timers.Timer getTCPLogTimer = null;
         private int inTimer = 0;
         private int inSaveCfgTimer = 0;
-        private int inautoFlashTimer = 0;
+        private int inautoRefreshTimer = 0;
         private int ingetTCPLogTimer = 0;
-        private int saveCfgTimeConter = 0;
+        private int saveCfgTimeCounter = 0;
         private int lastAtNumber = 0;
 
         public byte DeviceAddr = 1;
@@ -56,8 +56,8 @@ namespace FentaTor
         private byte[] binBuffer = null;
         private int binBlockNum = 0;
         private int binBlockSize = 0;
-        private bool reflashButton = false;
-        private int reflashFlag = 0;
+        private bool refreshButton = false;
+        private int refreshFlag = 0;
 
         public delegate void showData(Color color, string text);
         public delegate void showLog(Color color, List<string> msg);

@@ -40,16 +40,16 @@ namespace FentaTor
         /// body, the new tick does nothing, so overlapping timer threads never send two frames at
         /// once.
         /// </summary>
-        public void autoFlashTimeOut(object source, System.Timers.ElapsedEventArgs e)
+        public void autoRefreshTimeOut(object source, System.Timers.ElapsedEventArgs e)
         {
             try
             {
-                if (0 == Interlocked.Exchange(ref inautoFlashTimer, 1))
+                if (0 == Interlocked.Exchange(ref inautoRefreshTimer, 1))
                 {
-                    // reflashFlag % 3 picks the request for this tick: 0 sends function 0x01, 1
+                    // refreshFlag % 3 picks the request for this tick: 0 sends function 0x01, 1
                     // sends function 0x02, 2 sends function 0x04, all from address 0x0010. For
                     // example, values 0, 1, 2, 3 give 0x01, 0x02, 0x04, 0x01.
-                    if ((reflashFlag % 3) == 0)
+                    if ((refreshFlag % 3) == 0)
                     {
                         // Models RENRIRIX4931 and RENRIRIX2931 are asked for a different quantity than other
                         // models (bytes 4-5 of the frame), 1 here against 4 in the else branch.
@@ -77,7 +77,7 @@ namespace FentaTor
                         }
                         
                     }
-                    else if ((reflashFlag % 3) == 1)
+                    else if ((refreshFlag % 3) == 1)
                     {
                         if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                         {
@@ -100,7 +100,7 @@ namespace FentaTor
                         }
                         
                     }
-                    else if ((reflashFlag % 3) == 2)
+                    else if ((refreshFlag % 3) == 2)
                     {
                         if (initForm.Model == "RENRIRIX4931" || initForm.Model == "RENRIRIX2931")
                         {
@@ -125,14 +125,14 @@ namespace FentaTor
                     }
                     // Incrementing after the send moves the next tick to the next request in the
                     // cycle. Being an int counter, it only wraps after billions of ticks.
-                    reflashFlag++;
+                    refreshFlag++;
                     // The guard is released here, or in the catch if anything above throws.
-                    Interlocked.Exchange(ref inautoFlashTimer, 0);
+                    Interlocked.Exchange(ref inautoRefreshTimer, 0);
                 }
             }
             catch (Exception ex)
             {
-                Interlocked.Exchange(ref inautoFlashTimer, 0);
+                Interlocked.Exchange(ref inautoRefreshTimer, 0);
                 // Because this runs on a timer thread, the message box is shown from that thread
                 // rather than the UI thread.
                 MessageBox.Show(ex.Message.ToString());
@@ -255,8 +255,8 @@ namespace FentaTor
                 PasswordContent.Visible = false;
 
                 confirmButton.Visible = false;
-                getIDFormCloud.Visible = false;
-                updataCombobox.SelectedIndex = 0;
+                getIDFromCloud.Visible = false;
+                updateCombobox.SelectedIndex = 0;
                 groupMode.SelectedIndex = 0;
                 radioButton1.Checked = true;
                 webBrowser1.Navigate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "map.html"));
@@ -299,7 +299,7 @@ namespace FentaTor
             SetDouble(pictureBox11);
 
             SetDouble(groupBox3);
-            SetDouble(CCIDLable);
+            SetDouble(CCIDLabel);
             SetDouble(CCIDContent);
             SetDouble(QCSQLabel);
             SetDouble(QCSQContent);
@@ -337,7 +337,7 @@ namespace FentaTor
             SetDouble(labelPassword);
             SetDouble(PasswordContent);
             SetDouble(confirmButton);
-            SetDouble(getIDFormCloud);
+            SetDouble(getIDFromCloud);
             SetDouble(label105);
             SetDouble(label103);
             SetDouble(getCPUID);
@@ -347,7 +347,7 @@ namespace FentaTor
 
             SetDouble(savePassword);
             SetDouble(saveUpdateMode);
-            SetDouble(updataCombobox);
+            SetDouble(updateCombobox);
             SetDouble(groupBox6);
             SetDouble(label111);
             SetDouble(label112);

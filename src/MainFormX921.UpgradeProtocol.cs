@@ -11,7 +11,7 @@ namespace FentaTor {
     [ComVisible(true), System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class MainFormX921 : Form {
         #region 界面刷新方法
-        private void updataHandle(string revStr)//刷新界面
+        private void updateHandle(string revStr)//刷新界面
 {
         try
         {
@@ -77,19 +77,19 @@ namespace FentaTor {
             {
                 // This is the byte count of the last block. For a 1300-byte image the last block
                 // is block 3 and holds 1300 - 2*512 = 276 bytes.
-                int rev_block_num_incient = binBuffer.Length - (Convert.ToInt16(jsonRev.blockIndex) - 1) * 512;//获取最后一包剩余字节数量
-                byte[] revBuffer = new byte[ rev_block_num_incient + 1];//构建报总大小，最后一字节留作校验
+                int lastBlockSize = binBuffer.Length - (Convert.ToInt16(jsonRev.blockIndex) - 1) * 512;//获取最后一包剩余字节数量
+                byte[] revBuffer = new byte[ lastBlockSize + 1];//构建报总大小，最后一字节留作校验
                 JObject json_send = new JObject();
 
-                Buffer.BlockCopy(binBuffer, (Convert.ToInt16(jsonRev.blockIndex) - 1) * 512, revBuffer, 0, rev_block_num_incient);//字符一个一个拷贝出来到 revBuffer 里面
-                for (int i = 0; i < rev_block_num_incient; i++)
+                Buffer.BlockCopy(binBuffer, (Convert.ToInt16(jsonRev.blockIndex) - 1) * 512, revBuffer, 0, lastBlockSize);//字符一个一个拷贝出来到 revBuffer 里面
+                for (int i = 0; i < lastBlockSize; i++)
                 {
                     // The sum is kept in a byte, so it wraps modulo 256.
-                    revBuffer[rev_block_num_incient] += revBuffer[i];
+                    revBuffer[lastBlockSize] += revBuffer[i];
                 }
                 json_send.Add("func", "GetPacket");
                 json_send.Add("blockIndex", jsonRev.blockIndex);
-                json_send.Add("blockSize", (rev_block_num_incient).ToString());
+                json_send.Add("blockSize", (lastBlockSize).ToString());
                 json_send.Add("blockContent", Convert.ToBase64String(revBuffer));
                 json_send.Add("status", "0");
                 UsartSendCommand(Encoding.Default.GetBytes(JsonConvert.SerializeObject(json_send)));

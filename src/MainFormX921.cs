@@ -310,20 +310,20 @@ namespace FentaTor
             }
         }
 
-        private void setTsetButton_CheckedChanged(object sender, EventArgs e)
+        private void setTestButton_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
 
-                if (setTsetButton.Checked)
+                if (setTestButton.Checked)
                 {
-                    setTsetButton.BackgroundImage = picture.button5Checked;
+                    setTestButton.BackgroundImage = picture.button5Checked;
                     setPanelTest.BringToFront();
                     AnswerFlag = DataTestFlag;
                 }
                 else
                 {
-                    setTsetButton.BackgroundImage = picture.button5NoChecked;
+                    setTestButton.BackgroundImage = picture.button5NoChecked;
                 }
             }
             catch (Exception ex)
@@ -620,13 +620,13 @@ namespace FentaTor
                 // A new timer is made on each click and the old one is not disposed. The button is
                 // disabled first so that only one poll runs at a time.
                 getConfigTimer = new System.Timers.Timer(50);       //实例化Timer类，设置间隔时间为50毫秒；   
-                getConfigTimer.Elapsed += new System.Timers.ElapsedEventHandler(theout);   //到达时间的时候执行事件；   
+                getConfigTimer.Elapsed += new System.Timers.ElapsedEventHandler(getConfigTimeOut);   //到达时间的时候执行事件；   
                 getConfigTimer.AutoReset = true;   //设置是执行一次（false）还是一直执行(true)；   
                 getConfigTimer.Enabled = true;     //是否执行System.Timers.Timer.Elapsed事件；   
 
-                // timeConter is reset after the timer has started. The first tick can arrive only
+                // timeCounter is reset after the timer has started. The first tick can arrive only
                 // after 50 ms, so the order holds in practice.
-                timeConter = 0;
+                timeCounter = 0;
             }
             catch (Exception ex)
             {
@@ -636,11 +636,11 @@ namespace FentaTor
         }
         /// <summary>
         /// Timer callback that drives the configuration poll. Each elapsed tick adds one to
-        /// timeConter, and a request is only written when timeConter is 0. A reply handler can
-        /// reset timeConter and change AnswerFlag to move the poll to the next block, and
+        /// timeCounter, and a request is only written when timeCounter is 0. A reply handler can
+        /// reset timeCounter and change AnswerFlag to move the poll to the next block, and
         /// AnswerFlag 0 ends the poll as a success.
         /// </summary>
-        public  void theout(object source, ElapsedEventArgs e)
+        public  void getConfigTimeOut(object source, ElapsedEventArgs e)
         {
             try
             {
@@ -652,7 +652,7 @@ namespace FentaTor
                 {
                     // The count goes up before the send: a reply parsed while the send is still
                     // logging resets it to 0, and that reset must stand for the next tick.
-                    if (timeConter++ == 0)
+                    if (timeCounter++ == 0)
                     {
                         Byte[] SendBuf = new Byte[8];
                         UInt16 crc;
@@ -827,11 +827,11 @@ namespace FentaTor
                     // sent when the counter is 0, so a block gets one try unless a reply handler
                     // resets the counter. When the count runs out, the poll is abandoned and a
                     // wiring warning is logged.
-                    if (timeConter >= 100)
+                    if (timeCounter >= 100)
                     {
                         getConfigTimer.Enabled = false;
                         getConfigButton.Enabled = true;
-                        timeConter = 0;
+                        timeCounter = 0;
                         AnswerFlag = 0;
                         richTextBox1.Invoke(new showData(changeRtbColor), defineColor, "\n" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"));
                         richTextBox1.Invoke(new showData(changeRtbColor), warningColor, "\n获取配置异常!请检查接线");

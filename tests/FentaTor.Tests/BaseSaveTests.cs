@@ -19,8 +19,8 @@ namespace FentaTor.Tests
                 "DI3HighCmd", "01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F 10 11 12", "DI4CmdType", 1, "DI4HighCmd", "on", "DI4LowCmd", "off",
                 "openAiUpdateButton", true, "aiReportTime", 30, "ai1K", 1000, "ai1B", 7, "ai1ReportMode", 1, "ai1Min", 100, "ai1Max", 200,
                 "ai2K", 2000, "ai2ReportMode", 1, "ai3B", 9, "ai3Max", 300, "ai4K", 4000, "ai4ReportMode", 1, "ai4Min", 11, "ai4Max", 65535,
-                "workMode", 1, "usartBaud", 3, "usartStopBit", 2, "usartDataBit", 1, "usartParity", 2, "usartHeatTime1", 60, "usartHeartText1", "11 22 33",
-                "usartHeatTime4", 5, "usartHeartType4", 1, "usartHeartText4", "hb"
+                "workMode", 1, "usartBaud", 3, "usartStopBit", 2, "usartDataBit", 1, "usartParity", 2, "usartHeartTime1", 60, "usartHeartText1", "11 22 33",
+                "usartHeartTime4", 5, "usartHeartType4", 1, "usartHeartText4", "hb"
             }, "DI4CmdType", 0, "DI4HighCmd", "6F 6E", "DI4LowCmd", "6F 66 66", "usartHeartType4", 0, "usartHeartText4", "68 62");
         }
 
@@ -42,7 +42,7 @@ namespace FentaTor.Tests
             {
                 "AO1Vol", 10000, "AO_Out1", 1, "AO_Hold1", 2, "AO1_Addr", "1a", "AO_Inreg_1", 3, "AO2Vol", 5000, "AO_Out2", 4, "AO_Hold2", 5, "AO2_Addr", "ff", "AO_Inreg_2", 6,
                 "ai1K", 1, "ai2B", 2, "ai3ReportMode", 1, "ai4Max", 44,
-                "workMode", 1, "usartBaud", 5, "usartStopBit", 1, "usartParity", 1, "usartHeatTime2", 77, "usartHeartText2", "AB CD"
+                "workMode", 1, "usartBaud", 5, "usartStopBit", 1, "usartParity", 1, "usartHeartTime2", 77, "usartHeartText2", "AB CD"
             });
             SaveAndReadBack("RENRIRIX4661", new[] { "AOVolSaveButton" }, new object[]
             {

@@ -34,7 +34,7 @@ namespace FentaTor.Tests
         {
             using (var app = new App("RENRIRIX4921"))
             {
-                app.Get<RadioButton>("setTsetButton").Checked = true;
+                app.Get<RadioButton>("setTestButton").Checked = true;
                 foreach (var point in new[] { new[] { 121.473701, 31.230416 }, new[] { 116.391350, 39.907500 } })
                 {
                     app.Get<TextBox>("Longitude").Text = point[0].ToString();
@@ -58,8 +58,8 @@ namespace FentaTor.Tests
             using (var app = new App("RENRIRIX4921"))
             {
                 app.OpenPort(device);
-                app.Get<RadioButton>("setTsetButton").Checked = true;
-                var admin = app.Get<GroupBox>("getIDFormCloud");
+                app.Get<RadioButton>("setTestButton").Checked = true;
+                var admin = app.Get<GroupBox>("getIDFromCloud");
                 app.Click("enInput");
                 app.Get<TextBox>("PasswordContent").Text = "wrong";
                 app.Click("confirmButton");

@@ -14,7 +14,7 @@ namespace FentaTor.Tests
 
         private static App TestPage(Device device)
         {
-            return App.OnPage(Model, device, "setTsetButton");
+            return App.OnPage(Model, device, "setTestButton");
         }
 
         private static void ReadId(App app)
@@ -28,12 +28,12 @@ namespace FentaTor.Tests
             using (var device = new Device(Model))
             using (var app = TestPage(device))
             {
-                app.Get<ComboBox>("updataCombobox").SelectedIndex = 3;
+                app.Get<ComboBox>("updateCombobox").SelectedIndex = 3;
                 ReadId(app);
                 Assert.Equal("DEV0000000000001", app.Text("IDContent"));
                 Assert.Equal("SN0000000001", app.Text("SNContent").TrimEnd('\0'));
                 Assert.Equal("1000", app.Text("VERContent"));
-                Assert.Equal(0, app.Get<ComboBox>("updataCombobox").SelectedIndex);
+                Assert.Equal(0, app.Get<ComboBox>("updateCombobox").SelectedIndex);
                 Assert.Empty(app.Boxes);
             }
         }
@@ -47,15 +47,15 @@ namespace FentaTor.Tests
                 app.LogsAfter(() => app.Click("reStart"), "重启指令成功!");
                 app.Get<TextBox>("SNContent").Text = "NEWPASS";
                 app.LogsAfter(() => app.Click("savePassword"), "密码写入成功!");
-                app.Get<ComboBox>("updataCombobox").SelectedIndex = 2;
+                app.Get<ComboBox>("updateCombobox").SelectedIndex = 2;
                 app.LogsAfter(() => app.Click("saveUpdateMode"), "上报方式写入成功!");
                 ReadId(app);
                 Assert.Equal("NEWPASS", app.Text("SNContent").TrimEnd('\0'));
-                Assert.Equal(2, app.Get<ComboBox>("updataCombobox").SelectedIndex);
+                Assert.Equal(2, app.Get<ComboBox>("updateCombobox").SelectedIndex);
                 app.LogsAfter(() => app.Click("reSet"), "复位指令成功!");
                 ReadId(app);
                 Assert.Equal("SN0000000001", app.Text("SNContent").TrimEnd('\0'));
-                Assert.Equal(0, app.Get<ComboBox>("updataCombobox").SelectedIndex);
+                Assert.Equal(0, app.Get<ComboBox>("updateCombobox").SelectedIndex);
                 Assert.Empty(app.Boxes);
             }
         }

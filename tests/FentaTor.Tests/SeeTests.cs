@@ -90,14 +90,14 @@ namespace FentaTor.Tests
             {
                 device.Inputs("{\"di\": [0, 1, 1, 0], \"ai\": [11111, 22222, 33333, 44444]}");
                 int start = app.Log.Length;
-                app.Click("autoReflash");
-                Assert.Equal("FLASHON", App.Picture(app.Get<PictureBox>("autoReflash").BackgroundImage));
+                app.Click("autoRefresh");
+                Assert.Equal("FLASHON", App.Picture(app.Get<PictureBox>("autoRefresh").BackgroundImage));
                 Assert.True(app.Until(() => Polls.All(app.Log.Substring(start).Contains) && Digits(app, 4) == "44444", 4500), app.Log.Substring(start));
                 Assert.Equal("DIOFF,DION,DION,DIOFF", DiPictures(app));
                 Assert.Contains("01 01 01 00", app.Log.Substring(start));
 
-                app.Click("autoReflash");
-                Assert.Equal("FLASHOFF", App.Picture(app.Get<PictureBox>("autoReflash").BackgroundImage));
+                app.Click("autoRefresh");
+                Assert.Equal("FLASHOFF", App.Picture(app.Get<PictureBox>("autoRefresh").BackgroundImage));
                 app.Pump(300);
                 start = app.Log.Length;
                 app.Pump(1500);
@@ -112,9 +112,9 @@ namespace FentaTor.Tests
             using (var device = new Device("RENRIRIX4921"))
             using (var app = Open("RENRIRIX4921", device))
             {
-                app.Click("autoReflash");
-                app.Click("autoReflash");
-                app.LogsAfter(() => app.Click("autoReflash"), "[HEX:]01 01 00 10 00 04", 2000);
+                app.Click("autoRefresh");
+                app.Click("autoRefresh");
+                app.LogsAfter(() => app.Click("autoRefresh"), "[HEX:]01 01 00 10 00 04", 2000);
                 app.Get<RadioButton>("returnButton").Checked = true;
                 app.Pump(1500);
                 Assert.Empty(app.Boxes);

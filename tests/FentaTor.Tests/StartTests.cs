@@ -20,7 +20,7 @@ namespace FentaTor.Tests
                 var pages = new[,]
                 {
                     { "setLogicButton", "setPanelLogic" }, { "setSeeButton", "setPanelSee" },
-                    { "setTsetButton", "setPanelTest" }, { "setVIPButton", "SetpanelVIP" }, { "setBaseButton", "SetPanelBase" }
+                    { "setTestButton", "setPanelTest" }, { "setVIPButton", "SetpanelVIP" }, { "setBaseButton", "SetPanelBase" }
                 };
                 for (int i = 0; i < pages.GetLength(0); i++)
                 {

@@ -12,7 +12,7 @@ namespace FentaTor.Tests
 
         private static App Open(Device device)
         {
-            return App.OnPage(Model, device, "setTsetButton");
+            return App.OnPage(Model, device, "setTestButton");
         }
 
         private static bool Shows(App app, string box, string picture)
@@ -126,7 +126,7 @@ namespace FentaTor.Tests
             using (var device = new Device(Model))
             using (var app = Open(device))
             {
-                var mode = app.Get<ComboBox>("updataCombobox");
+                var mode = app.Get<ComboBox>("updateCombobox");
                 app.Click("getID");
                 Assert.True(app.Until(() => app.Text("IDContent") == "DEV0000000000001"));
                 Assert.Equal(0, mode.SelectedIndex);
@@ -214,7 +214,7 @@ namespace FentaTor.Tests
             using (var app = Open(device))
             {
                 var login = new[] { "labelUser", "UserContent", "labelPassword", "PasswordContent", "confirmButton" };
-                var cloud = app.Get<Control>("getIDFormCloud");
+                var cloud = app.Get<Control>("getIDFromCloud");
                 app.Click("enInput");
                 Assert.All(login, n => Assert.True(app.Get<Control>(n).Visible, n));
                 Set(app, "UserContent", "someone");
