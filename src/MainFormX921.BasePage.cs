@@ -91,7 +91,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -186,7 +186,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
 
@@ -352,7 +352,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -386,7 +386,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -436,7 +436,7 @@ namespace FentaTor
             catch (Exception error)
             {
                 Interlocked.Exchange(ref inSaveCfgTimer, 0);
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -540,7 +540,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -577,7 +577,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -615,7 +615,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -652,7 +652,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 
@@ -688,7 +688,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
     }

@@ -612,7 +612,7 @@ namespace FentaTor
                 // The baud rate goes out as three big-endian bytes. For example, 115200 = 0x01C200
                 // gives 0x01 0xC2 0x00. Text that is not a number throws here, before anything is
                 // sent.
-                int Baud = Convert.ToInt32(usartBaud.Text.ToString());
+                int Baud = Convert.ToInt32(usartBaud.Text);
                 UartBuffer[9] = (byte)(Baud >> 16);
                 UartBuffer[10] = (byte)(Baud >> 8);
                 UartBuffer[11] = (byte)(Baud);

@@ -43,7 +43,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -120,7 +120,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
 
         }
@@ -161,7 +161,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
 
         }
@@ -189,7 +189,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -225,7 +225,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
 
         }
@@ -250,7 +250,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
 
         }
@@ -280,7 +280,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -307,7 +307,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
 
@@ -424,7 +424,7 @@ namespace FentaTor
                     QCSQ4G.Image = picture.g4_0; 
                 }
             }catch(Exception err){
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -469,7 +469,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -502,7 +502,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -534,7 +534,7 @@ namespace FentaTor
             catch (Exception err)
             {
                 Interlocked.Exchange(ref ingetTCPLogTimer, 0);
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -750,7 +750,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -781,7 +781,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
         #endregion
@@ -798,7 +798,7 @@ namespace FentaTor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
 

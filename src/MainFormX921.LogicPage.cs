@@ -167,7 +167,7 @@ namespace FentaTor
 			{
 				// Any failure while rebuilding is shown to the user and not rethrown, so the input
 				// box can keep its previous list.
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -229,7 +229,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -291,7 +291,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -353,7 +353,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -415,7 +415,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -477,7 +477,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -539,7 +539,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -601,7 +601,7 @@ namespace FentaTor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		
@@ -643,7 +643,7 @@ namespace FentaTor
 			{
 				// Errors while starting the timer are shown and swallowed, so the flag may already
 				// be changed even when polling did not start.
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}

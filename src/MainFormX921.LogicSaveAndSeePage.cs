@@ -468,7 +468,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -635,7 +635,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -680,7 +680,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -725,7 +725,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -770,7 +770,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -841,7 +841,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -913,7 +913,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -1003,7 +1003,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -1029,7 +1029,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace FentaTor
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

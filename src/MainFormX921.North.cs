@@ -119,7 +119,7 @@ namespace FentaTor
             }
             catch (Exception error)
             {
-                MessageBox.Show(error.Message.ToString());
+                MessageBox.Show(error.Message);
             }
         }
 

@@ -2299,7 +2299,7 @@ namespace FentaTor
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
 
         }

@@ -135,7 +135,7 @@ namespace FentaTor
                 Interlocked.Exchange(ref inautoRefreshTimer, 0);
                 // Because this runs on a timer thread, the message box is shown from that thread
                 // rather than the UI thread.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -170,14 +170,14 @@ namespace FentaTor
                     {
                         this.Longitude.Text = ((JObject)jlog)["x"].ToString();
                         this.latitude.Text = ((JObject)jlog)["y"].ToString();
-                        webBrowser1.Document?.InvokeScript("setLocation", new object[] { Convert.ToDouble(this.Longitude.Text.ToString()), Convert.ToDouble(this.latitude.Text.ToString()) });
+                        webBrowser1.Document?.InvokeScript("setLocation", new object[] { Convert.ToDouble(this.Longitude.Text), Convert.ToDouble(this.latitude.Text) });
                         break;
                     }
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void getGPS_Click(object sender, EventArgs e)
@@ -198,7 +198,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -232,7 +232,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -263,7 +263,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -408,7 +408,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         //由于用户网络传输的因素.可能会导致文件POST有误码发生.经过验证升级的文件
@@ -446,7 +446,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -488,7 +488,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void updateFromRemoteButton_Click(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -543,7 +543,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -563,7 +563,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -586,7 +586,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

@@ -105,7 +105,7 @@ namespace FentaTor {
         catch (Exception ex)
         {
             // Malformed JSON or a non-numeric blockIndex ends up here.
-            MessageBox.Show(ex.Message.ToString());
+            MessageBox.Show(ex.Message);
         }
 
         }

@@ -31,7 +31,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             
         }
@@ -45,7 +45,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -84,7 +84,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -127,7 +127,6 @@ namespace FentaTor
                     Byte[] _SendBuf = new Byte[_buf.Length + 2];
                     System.Buffer.BlockCopy(_buf, 0, _SendBuf, 0, _buf.Length);
                     UInt16 crc;
-                    crc = 0; ; //初始值为0
                     crc = CRC_GetModbus16(_SendBuf, _SendBuf.Length - 2);
                     _SendBuf[_SendBuf.Length - 2] = (byte)crc;
                     _SendBuf[_SendBuf.Length - 1] = (byte)(crc >> 8);
@@ -136,7 +135,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         private void button5_Click_1(object sender, EventArgs e)
@@ -176,7 +175,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         private void sendDataTypeHex_CheckedChanged(object sender, EventArgs e)
@@ -200,7 +199,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -257,7 +256,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -284,7 +283,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -306,7 +305,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -328,7 +327,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -348,7 +347,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -375,7 +374,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -455,7 +454,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -488,7 +487,7 @@ namespace FentaTor
                 }
                 catch (Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                 }
             }
             else
@@ -550,7 +549,7 @@ namespace FentaTor
                         parity.Enabled = true;
                         openUsartButton.Text = "打开";
                         refreshUsart.Enabled = true;
-                        System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
                     }
                 }
                 else
@@ -580,7 +579,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         public void UsartSendCommand(Byte[] CommandBytes)
@@ -598,7 +597,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }
@@ -630,7 +629,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }
@@ -656,9 +655,8 @@ namespace FentaTor
                     {
                         Byte[] SendBuf = new Byte[8];
                         UInt16 crc;
-                        crc = 0; ;
                         SendBuf[0] = DeviceAddr;
-                        SendBuf[1] = (byte)0x03;
+                        SendBuf[1] = 0x03;
 
 
                         // Each case builds an eight-byte Modbus read-holding-registers frame
@@ -682,7 +680,6 @@ namespace FentaTor
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
                                 SendBuf[5] = DoCfgLenLo;
-                                crc = 0; ;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
                                 SendBuf[7] = (byte)(crc >> 8);
@@ -693,7 +690,6 @@ namespace FentaTor
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
                                 SendBuf[5] = DiCfgLenLo;
-                                crc = 0; ;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
                                 SendBuf[7] = (byte)(crc >> 8);
@@ -704,7 +700,6 @@ namespace FentaTor
                                 SendBuf[3] = 0x80;
                                 SendBuf[4] = 0x00;
                                 SendBuf[5] = 0x0a;
-                                crc = 0; ;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
                                 SendBuf[7] = (byte)(crc >> 8);
@@ -715,7 +710,6 @@ namespace FentaTor
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
                                 SendBuf[5] = AiCfgLenLo;
-                                crc = 0; ;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
                                 SendBuf[7] = (byte)(crc >> 8);
@@ -725,8 +719,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x03;
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x2C;
-                                crc = 0; ;
+                                SendBuf[5] = 0x2C;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
                                 SendBuf[7] = (byte)(crc >> 8);
@@ -736,7 +729,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x11;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x21;
+                                SendBuf[5] = 0x21;
                                 crc = 0;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -747,7 +740,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x32;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x23;
+                                SendBuf[5] = 0x23;
                                 crc = 0; 
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -758,7 +751,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x55;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x0d;
+                                SendBuf[5] = 0x0d;
                                 crc = 0;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -770,7 +763,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x62;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x0d;
+                                SendBuf[5] = 0x0d;
                                 crc = 0; 
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -781,7 +774,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x05;
                                 SendBuf[3] = 0x6f;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x69;
+                                SendBuf[5] = 0x69;
                                 crc = 0; 
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -792,7 +785,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x06;
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x30;
+                                SendBuf[5] = 0x30;
                                 crc = 0;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -803,7 +796,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x07;
                                 SendBuf[3] = 0x10;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x5c;
+                                SendBuf[5] = 0x5c;
                                 crc = 0;
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -814,7 +807,7 @@ namespace FentaTor
                                 SendBuf[2] = 0x07;
                                 SendBuf[3] = 0x6c;
                                 SendBuf[4] = 0x00;
-                                SendBuf[5] = (byte)0x78;
+                                SendBuf[5] = 0x78;
                                 crc = 0; 
                                 crc = CRC_GetModbus16(SendBuf, 6);
                                 SendBuf[6] = (byte)crc;
@@ -844,7 +837,7 @@ namespace FentaTor
             catch (Exception ex)
             {
                 Interlocked.Exchange(ref inTimer, 0);
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -853,7 +846,6 @@ namespace FentaTor
             try
             {
                 UInt16 crc;
-                crc = 0; ;
                 // The last two bytes are taken as the received CRC, low byte first, and everything
                 // before them is checked. A buffer shorter than two bytes makes the index negative
                 // and throws, which the catch below turns into false.
@@ -869,7 +861,7 @@ namespace FentaTor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
 
